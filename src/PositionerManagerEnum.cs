@@ -1,7 +1,5 @@
 using ManagedC_Wrapper;
 using System.Windows.Forms;
-using DevExpress.XtraEditors;
-using DevExpress.XtraTreeList.Nodes;
 
 namespace RobotUserControl
 {

@@ -1,14 +1,5 @@
 using System.Windows.Forms;
 using ManagedC_Wrapper;
-using DevExpress.XtraEditors;
-using DevExpress.XtraTreeList.Columns;
-using DevExpress.XtraTreeList.Nodes;
-using NERCRobot.NERCRobotDaemonControl.ObjectModel.Definitions.Parameters;
-using RobotUserControl.Properties;
-using DevExpress.XtraBars;
-using DevExpress.XtraBars.Docking2010.Views.WindowsUI;
-using DevExpress.Utils;
-using DevExpress.XtraEditors.Controls;
 
 namespace RobotUserControl
 {
