@@ -7,6 +7,7 @@ using System.Globalization;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
+using DevExpress.XtraBars.Docking;
 using ManagedC_Wrapper;
 using ParameterUIBase;
 
@@ -30,6 +31,7 @@ namespace RobotUserControl.Example
             _tabs = new TabControl { Dock = DockStyle.Fill };
             _window.Controls.Add(_tabs);
             // Each panel's issue adds its line here.
+            AddDockPanel("生产线仿真", "PLANT_MODEL_PROPERTY", new PlantModelProperty());
 
             _window.Shown += (s, e) => new Thread(ReadHostMessages) { IsBackground = true }.Start();
             Application.Run(_window);
@@ -42,6 +44,21 @@ namespace RobotUserControl.Example
             page.Controls.Add(panel);
             _tabs.TabPages.Add(page);
             Panels.Add(panel);
+        }
+
+        /// <summary>
+        /// Docks a hidden panel at the window's right, registered for the module, which becomes
+        /// the current one.
+        /// </summary>
+        private static void AddDockPanel(string moduleID, string name, Control panel)
+        {
+            DockPanel dockPanel = new DockPanel { Name = name, Dock = DockStyle.Right, Width = 350 };
+            panel.Dock = DockStyle.Fill;
+            dockPanel.Controls.Add(panel);
+            dockPanel.Hide();
+            _window.Controls.Add(dockPanel);
+            HostContext.Session.AddCustomizeDockPanel(moduleID, dockPanel);
+            HostContext.Session.SetCurrentModuleID(moduleID);
         }
 
         private static void ReadHostMessages()

@@ -11,7 +11,6 @@ using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraBars;
-using DevExpress.Utils.Menu;
 using System.Drawing;
 
 namespace RobotUserControl

@@ -3,7 +3,9 @@
 // HostContext plays the running host: a panel made after Start takes its media, database and
 // session from it, as the real host hands them in before a derived constructor runs.
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
+using DevExpress.XtraBars.Docking;
 using ManagedC_Wrapper;
 
 namespace ParameterUIBase
@@ -23,10 +25,11 @@ namespace ParameterUIBase
         }
     }
 
-    /// <summary>The host's session: the current module and the host's command buttons.</summary>
+    /// <summary>The host's session: the current module, its dock panels and the host's command buttons.</summary>
     public class Session
     {
         private string _currentModuleID = "";
+        private readonly Dictionary<string, List<DockPanel>> _dockPanels = new Dictionary<string, List<DockPanel>>();
 
         /// <summary>Host side: each session call, as its name and argument.</summary>
         public event Action<string, string> Called;
@@ -35,6 +38,20 @@ namespace ParameterUIBase
         public void SetCurrentModuleID(string moduleID) { _currentModuleID = moduleID; }
 
         public string GetCurrentModuleID() { return _currentModuleID; }
+
+        /// <summary>Host side: registers a dock panel of this module.</summary>
+        public void AddCustomizeDockPanel(string moduleID, DockPanel panel)
+        {
+            if (!_dockPanels.ContainsKey(moduleID)) { _dockPanels[moduleID] = new List<DockPanel>(); }
+            _dockPanels[moduleID].Add(panel);
+        }
+
+        /// <summary>The dock panels registered for this module.</summary>
+        public DockPanel[] GetCustomizeDockPanel(string moduleID)
+        {
+            List<DockPanel> panels;
+            return _dockPanels.TryGetValue(moduleID, out panels) ? panels.ToArray() : new DockPanel[0];
+        }
 
         public void ModuleChanged(string moduleName)
         {
