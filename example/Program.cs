@@ -30,6 +30,7 @@ namespace RobotUserControl.Example
             _tabs = new TabControl { Dock = DockStyle.Fill };
             _window.Controls.Add(_tabs);
             // Each panel's issue adds its line here.
+            AddPanel("ROBOT_OPERATOR_CONTROL", new RobotOperatorControl());
 
             _window.Shown += (s, e) => new Thread(ReadHostMessages) { IsBackground = true }.Start();
             Application.Run(_window);

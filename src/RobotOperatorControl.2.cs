@@ -1,5 +1,4 @@
 using ParameterUIBase;
-using NERCSoftware;
 using System;
 using System.Windows.Forms;
 using ManagedC_Wrapper;

@@ -1,19 +1,13 @@
 using System.Windows.Forms;
-using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Mask;
-using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
 using ManagedC_Wrapper;
-using NERCRobot.NERCRobotDaemonControl.ObjectModel.Definitions.Parameters;
 using NERC_IF;
 using ParameterUIBase;
 using ZedGraph;
 
-using ManagedCParameterEventCallback = ManagedC_Wrapper.ManagedCParameterEventCallback;
 using ManagedCParameterEventArgs = ManagedC_Wrapper.ManagedCParameterEventArgs;
-using IPCMessageHelper = ManagedC_Wrapper.IPCMessageHelper;
 using DataNodeChangedEventArgs = ManagedC_Wrapper.DataNodeChangedEventArgs;
 
 namespace RobotUserControl

@@ -7,4 +7,13 @@ namespace NERC_IF
     {
         UPDATE_UI = 100,
     }
+
+    /// <summary>The host's robot commands that the robot operator panel sends.</summary>
+    public enum COMMAND : int
+    {
+        ROBOT_RESETBASECOORD = 101,
+        ROBOT_RESETWPV = 102,
+        ROBOT_RESET_CUR_POS = 103,
+        ROBOT_GETCURPOS = 104,
+    }
 }

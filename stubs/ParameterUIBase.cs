@@ -54,6 +54,9 @@ namespace ParameterUIBase
         protected DataBase myDatabase;
         protected Session MySession;
 
+        /// <summary>The panel's skin settings, which its designer sets.</summary>
+        public DevExpress.Utils.LookAndFeelOptions LookAndFeel { get; } = new DevExpress.Utils.LookAndFeelOptions();
+
         public UserControlBase()
         {
             if (HostContext.ParameterMedia == null)
