@@ -31,6 +31,7 @@ namespace RobotUserControl.Example
             _window.Controls.Add(_tabs);
             // Each panel's issue adds its line here.
             AddPanel("ROBOT_OPERATOR_CONTROL", new RobotOperatorControl());
+            AddPanel("POSITIONER_OPERATOR_CONTROL", new PositionerOperatorControl());
 
             _window.Shown += (s, e) => new Thread(ReadHostMessages) { IsBackground = true }.Start();
             Application.Run(_window);

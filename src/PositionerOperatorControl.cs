@@ -68,7 +68,7 @@ namespace RobotUserControl
         {
             // The module name is set before the command, so the receiver reads the current value.
             ParameterValue.set_String("CurrentModuleName", MySession.GetCurrentModuleID());
-            myParameterMedia.Update_Command((int)PositionerOperatorCommand.CombinationControlModuleChange, ParameterName);
+            myParameterMedia.Update_Command((int)PositionerManagerEnum.POSITIONER_CONTROL_MODULE_CHANGE, ParameterName);
         }
         #endregion
 
@@ -129,7 +129,7 @@ namespace RobotUserControl
                 {
                     ParameterValue.set_Boolean("IsSetCurrentPositioner", false);
                     // Setting SelectedItem can raise SelectedValueChanged, which sends
-                    // PositionerSelectedChange.
+                    // POSITIONER_CONTROL_POSITIONER_NODE_CHANGE.
                     comboBoxEdit_Positioner.SelectedItem = ParameterValue.get_String("PositionerName");
                     // The control bars are usable only while a positioner name is selected.
                     if (comboBoxEdit_Positioner.EditValue.ToString() != "")//变位机名称不为空
@@ -195,7 +195,7 @@ namespace RobotUserControl
                         // The panel does not set its controls here. It writes the angles and sends
                         // a command, and the displayed values come back through OnUpdateUI.
                         ParameterValue.set_DoubleVector("JointAngles", pos);
-                        myParameterMedia.Update_Command((int)PositionerOperatorCommand.JointAngleControlChange, ParameterName);
+                        myParameterMedia.Update_Command((int)PositionerManagerEnum.POSITIONER_CONTROL_JOINT_CHANGE, ParameterName);
                     }
                     if (modifyParam.get_Boolean("IsUpdateLimitInfoFromNode"))//当变位机关节运动范围改变时更新滚动条
                     {
@@ -352,8 +352,9 @@ namespace RobotUserControl
         //当需要更新场景中显示时
         private void UpdateCurrentView()
         {
-            // The scene redraw itself is carried out by whoever handles the UpdateViewer command.
-            myParameterMedia.Update_Command((int)PositionerOperatorCommand.UpdateViewer, ParameterName);
+            // The scene redraw itself is carried out by whoever handles the
+            // POSITIONER_CONTROL_UPDATE_VIEW command.
+            myParameterMedia.Update_Command((int)PositionerManagerEnum.POSITIONER_CONTROL_UPDATE_VIEW, ParameterName);
             return;
         }
         #endregion
@@ -372,7 +373,7 @@ namespace RobotUserControl
             {
                 SetOperationControlBarsEnablility(false);
             }
-            myParameterMedia.Update_Command((int)PositionerOperatorCommand.PositionerSelectedChange, ParameterName);
+            myParameterMedia.Update_Command((int)PositionerManagerEnum.POSITIONER_CONTROL_POSITIONER_NODE_CHANGE, ParameterName);
         }
         //将界面数据读入到命令中
         private void SetParaToCommand()
@@ -397,32 +398,32 @@ namespace RobotUserControl
         private void textEdit_Base_X_Leave(object sender, EventArgs e)
         {
             SetParaToCommand();
-            myParameterMedia.Update_Command((int)PositionerOperatorCommand.PositionerBaseChanged, ParameterName);
+            myParameterMedia.Update_Command((int)PositionerManagerEnum.POSITIONER_CONTROL_MOVE_POSITIONERMODEL, ParameterName);
         }
         private void textEdit_Base_Y_Leave(object sender, EventArgs e)
         {
             SetParaToCommand();
-            myParameterMedia.Update_Command((int)PositionerOperatorCommand.PositionerBaseChanged, ParameterName);
+            myParameterMedia.Update_Command((int)PositionerManagerEnum.POSITIONER_CONTROL_MOVE_POSITIONERMODEL, ParameterName);
         }
         private void textEdit_Base_Z_Leave(object sender, EventArgs e)
         {
             SetParaToCommand();
-            myParameterMedia.Update_Command((int)PositionerOperatorCommand.PositionerBaseChanged, ParameterName);
+            myParameterMedia.Update_Command((int)PositionerManagerEnum.POSITIONER_CONTROL_MOVE_POSITIONERMODEL, ParameterName);
         }
         private void textEdit_Base_RZ_Leave(object sender, EventArgs e)
         {
             SetParaToCommand();
-            myParameterMedia.Update_Command((int)PositionerOperatorCommand.PositionerBaseChanged, ParameterName);
+            myParameterMedia.Update_Command((int)PositionerManagerEnum.POSITIONER_CONTROL_MOVE_POSITIONERMODEL, ParameterName);
         }
         private void textEdit_Base_RY_Leave(object sender, EventArgs e)
         {
             SetParaToCommand();
-            myParameterMedia.Update_Command((int)PositionerOperatorCommand.PositionerBaseChanged, ParameterName);
+            myParameterMedia.Update_Command((int)PositionerManagerEnum.POSITIONER_CONTROL_MOVE_POSITIONERMODEL, ParameterName);
         }
         private void textEdit_Base_RZZ_Leave(object sender, EventArgs e)
         {
             SetParaToCommand();
-            myParameterMedia.Update_Command((int)PositionerOperatorCommand.PositionerBaseChanged, ParameterName);
+            myParameterMedia.Update_Command((int)PositionerManagerEnum.POSITIONER_CONTROL_MOVE_POSITIONERMODEL, ParameterName);
         }
         private void textEdit_Base_X_KeyPress(object sender, KeyPressEventArgs e)
         {
@@ -430,7 +431,7 @@ namespace RobotUserControl
             if (e.KeyChar == 13)
             {
                 SetParaToCommand();
-                myParameterMedia.Update_Command((int)PositionerOperatorCommand.PositionerBaseChanged, ParameterName);
+                myParameterMedia.Update_Command((int)PositionerManagerEnum.POSITIONER_CONTROL_MOVE_POSITIONERMODEL, ParameterName);
             }
         }
         private void textEdit_Base_Y_KeyPress(object sender, KeyPressEventArgs e)
@@ -438,7 +439,7 @@ namespace RobotUserControl
             if (e.KeyChar == 13)
             {
                 SetParaToCommand();
-                myParameterMedia.Update_Command((int)PositionerOperatorCommand.PositionerBaseChanged, ParameterName);
+                myParameterMedia.Update_Command((int)PositionerManagerEnum.POSITIONER_CONTROL_MOVE_POSITIONERMODEL, ParameterName);
             }
         }
         private void textEdit_Base_Z_KeyPress(object sender, KeyPressEventArgs e)
@@ -446,7 +447,7 @@ namespace RobotUserControl
             if (e.KeyChar == 13)
             {
                 SetParaToCommand();
-                myParameterMedia.Update_Command((int)PositionerOperatorCommand.PositionerBaseChanged, ParameterName);
+                myParameterMedia.Update_Command((int)PositionerManagerEnum.POSITIONER_CONTROL_MOVE_POSITIONERMODEL, ParameterName);
             }
         }
         private void textEdit_Base_RZ_KeyPress(object sender, KeyPressEventArgs e)
@@ -454,7 +455,7 @@ namespace RobotUserControl
             if (e.KeyChar == 13)
             {
                 SetParaToCommand();
-                myParameterMedia.Update_Command((int)PositionerOperatorCommand.PositionerBaseChanged, ParameterName);
+                myParameterMedia.Update_Command((int)PositionerManagerEnum.POSITIONER_CONTROL_MOVE_POSITIONERMODEL, ParameterName);
             }
         }
         private void textEdit_Base_RY_KeyPress(object sender, KeyPressEventArgs e)
@@ -462,7 +463,7 @@ namespace RobotUserControl
             if (e.KeyChar == 13)
             {
                 SetParaToCommand();
-                myParameterMedia.Update_Command((int)PositionerOperatorCommand.PositionerBaseChanged, ParameterName);
+                myParameterMedia.Update_Command((int)PositionerManagerEnum.POSITIONER_CONTROL_MOVE_POSITIONERMODEL, ParameterName);
             }
         }
         private void textEdit_Base_RZZ_KeyPress(object sender, KeyPressEventArgs e)
@@ -470,7 +471,7 @@ namespace RobotUserControl
             if (e.KeyChar == 13)
             {
                 SetParaToCommand();
-                myParameterMedia.Update_Command((int)PositionerOperatorCommand.PositionerBaseChanged, ParameterName);
+                myParameterMedia.Update_Command((int)PositionerManagerEnum.POSITIONER_CONTROL_MOVE_POSITIONERMODEL, ParameterName);
             }
         }
         //订阅变位机关节角度读入到命令
@@ -487,7 +488,7 @@ namespace RobotUserControl
                 pos.Add(System.Convert.ToDouble(textEdit_Theta1.EditValue));
                 pos.Add(System.Convert.ToDouble(textEdit_Theta2.EditValue));
                 ParameterValue.set_DoubleVector("JointAngles", pos);
-                myParameterMedia.Update_Command((int)PositionerOperatorCommand.JointAngleControlChange, ParameterName);
+                myParameterMedia.Update_Command((int)PositionerManagerEnum.POSITIONER_CONTROL_JOINT_CHANGE, ParameterName);
             }
         }
         private void textEdit_Theta1_Leave(object sender, EventArgs e)
@@ -591,7 +592,7 @@ namespace RobotUserControl
             // The current name is written first, so the go-home command acts on the selected
             // positioner.
             ParameterValue.set_String("PositionerName", comboBoxEdit_Positioner.EditValue.ToString());
-            myParameterMedia.Update_Command((int)PositionerOperatorCommand.PositionerGohome, ParameterName);
+            myParameterMedia.Update_Command((int)PositionerManagerEnum.POSITIONER_CONTROL_HOME, ParameterName);
         }
         private void UpdateLimitInfoFromNode(List<double> setMinJointAngles, List<double> setMaxJointAngles)
         {
