@@ -32,6 +32,7 @@ namespace RobotUserControl.Example
             // Each panel's issue adds its line here.
             AddPanel("ROBOT_OPERATOR_CONTROL", new RobotOperatorControl());
             AddPanel("POSITIONER_OPERATOR_CONTROL", new PositionerOperatorControl());
+            AddPanel("HSRROBOT_CONTROLLER", new TELMELINRobotController());
 
             _window.Shown += (s, e) => new Thread(ReadHostMessages) { IsBackground = true }.Start();
             Application.Run(_window);

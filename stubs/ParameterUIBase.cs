@@ -54,8 +54,9 @@ namespace ParameterUIBase
         protected DataBase myDatabase;
         protected Session MySession;
 
-        /// <summary>The panel's skin settings, which its designer sets.</summary>
+        /// <summary>The panel's skin and appearance settings, which its designer sets.</summary>
         public DevExpress.Utils.LookAndFeelOptions LookAndFeel { get; } = new DevExpress.Utils.LookAndFeelOptions();
+        public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
 
         public UserControlBase()
         {
