@@ -33,6 +33,7 @@ namespace RobotUserControl.Example
             AddPanel("ROBOT_OPERATOR_CONTROL", new RobotOperatorControl());
             AddPanel("POSITIONER_OPERATOR_CONTROL", new PositionerOperatorControl());
             AddPanel("HSRROBOT_CONTROLLER", new TELMELINRobotController());
+            AddPanel("TELMELINDataCollectorAndAnalyzer", new TELMELINDataCollectorAndAnalyzer());
 
             _window.Shown += (s, e) => new Thread(ReadHostMessages) { IsBackground = true }.Start();
             Application.Run(_window);

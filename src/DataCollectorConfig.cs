@@ -13,7 +13,7 @@ using DevExpress.XtraGrid.Views.Grid;
 
 namespace RobotUserControl
 {
-    public class DataCollectorConfig : Form
+    public class DataCollectorConfig : XtraForm
     {
         private DataCollectorUtility _hDataCollector;
         private DataTable _configTable = new DataTable();

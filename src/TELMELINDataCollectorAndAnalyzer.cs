@@ -195,7 +195,7 @@ namespace RobotUserControl
                     {
                         nmPara.set_Boolean("ControllerConnectionState", false);
                         ParameterValue.set_String("CurrentRobotName", tData.GetName());
-                        myParameterMedia.Update_Command((int)Command_Types.RobotIPAddredd, ParameterName);
+                        myParameterMedia.Update_Command((int)RobotControllerEnum.COMMAND_CONTROLLER_INFO_ANALYZER_UPDATE_ROBOTNODE, ParameterName);
 
                     }
                     //监听控制器节点删除事件
@@ -203,7 +203,7 @@ namespace RobotUserControl
                     {
                         nmPara.set_Boolean("IsDeleteRobotNode", false);
                         ParameterValue.set_String("CurrentRobotName", "");
-                        myParameterMedia.Update_Command((int)Command_Types.RobotIPAddredd, ParameterName);
+                        myParameterMedia.Update_Command((int)RobotControllerEnum.COMMAND_CONTROLLER_INFO_ANALYZER_UPDATE_ROBOTNODE, ParameterName);
                     }
                 }
             }
@@ -271,7 +271,7 @@ namespace RobotUserControl
             Cmd = Cmd.Remove(Cmd.LastIndexOf(','));
             this.ParameterValue.set_String("RecordCmd", Cmd);
             ParameterValue.set_StringVector("listCollectKey", hDataCollector.listActivatedKey);
-            this.myParameterMedia.Update_Command((int)Command_Types.DataCollectorCmd, ParameterName);
+            this.myParameterMedia.Update_Command((int)RobotControllerEnum.COMMAND_SET_RECORD_KEY, ParameterName);
         }
         #region 初始化画图属性
         /// <summary>
@@ -396,9 +396,9 @@ namespace RobotUserControl
             string CurrentFilePath = AppDomain.CurrentDomain.SetupInformation.ApplicationBase + "showCurrent.rec";
 
             ParameterValue.set_String("OutputRecFilePath", CurrentFilePath);
-            myParameterMedia.Update_Command((int)Command_Types.OutputRecFile, ParameterName);
+            myParameterMedia.Update_Command((int)RobotControllerEnum.COMMAND_SAVE_REC_FILE, ParameterName);
             ParameterValue.set_String("InputRecFilePath", CurrentFilePath);
-            myParameterMedia.Update_Command((int)Command_Types.InputRecFile, ParameterName);
+            myParameterMedia.Update_Command((int)RobotControllerEnum.COMMAND_DISPLAY_REC_FILE, ParameterName);
         }
         void InputRecFile_Click(object sender, EventArgs e)
         {
@@ -411,7 +411,7 @@ namespace RobotUserControl
             {
                 string InputPath = System.IO.Path.GetFullPath(openFileDialog1.FileName);
                 ParameterValue.set_String("InputRecFilePath", InputPath);
-                myParameterMedia.Update_Command((int)Command_Types.InputRecFile, ParameterName);
+                myParameterMedia.Update_Command((int)RobotControllerEnum.COMMAND_DISPLAY_REC_FILE, ParameterName);
                 // InputFlag is read straight after the import command is sent and is reset once it
                 // has been seen.
                 if (ParameterValue.get_Boolean("InputFlag"))
@@ -437,7 +437,7 @@ namespace RobotUserControl
             {
                 string OutputRecFilePath = saveFileDialog1.FileName;
                 ParameterValue.set_String("OutputRecFilePath", OutputRecFilePath);
-                this.myParameterMedia.Update_Command((int)Command_Types.OutputRecFile, ParameterName);
+                this.myParameterMedia.Update_Command((int)RobotControllerEnum.COMMAND_SAVE_REC_FILE, ParameterName);
             }
         }
         void config_Click(object sender, EventArgs e)
@@ -463,7 +463,7 @@ namespace RobotUserControl
                 Cmd = Cmd.Remove(Cmd.LastIndexOf(','));
                 this.ParameterValue.set_String("RecordCmd", Cmd);
                 ParameterValue.set_StringVector("listCollectKey", hDataCollector.listActivatedKey);
-                this.myParameterMedia.Update_Command((int)Command_Types.DataCollectorCmd, ParameterName);
+                this.myParameterMedia.Update_Command((int)RobotControllerEnum.COMMAND_SET_RECORD_KEY, ParameterName);
             }
         }
         private void simpleButton_CleanAllData_Click(object sender, EventArgs e)
@@ -473,7 +473,7 @@ namespace RobotUserControl
             ClearAllPix();//清除视图
             // The local view and AddNum are cleared first, then the C++ side is told to drop its
             // buffered data.
-            myParameterMedia.Update_Command((int)Command_Types.DataCollectorUtility_Clear, ParameterName);//发送清除命令
+            myParameterMedia.Update_Command((int)RobotControllerEnum.COMMAND_CLEAN_ALL_COLLECT_DATA, ParameterName);//发送清除命令
         }
 
         void ShowToolpath_Click(object sender, EventArgs e)
@@ -496,14 +496,14 @@ namespace RobotUserControl
                         ParameterValue.set_DoubleVector("A6.PFB", hDataCollector.mapData["A6.PFB"].listData);
                         ParameterValue.set_String("ShowToolPathMark", "PFB");
 
-                        myParameterMedia.Update_Command((int)Command_Types.SR_Show_ToolPath_Cmd, ParameterName);
+                        myParameterMedia.Update_Command((int)RobotControllerEnum.COMMAND_SHOW_TOOLPATH, ParameterName);
                     }
                     else
                         MessageBox.Show("该功能需勾选六个轴的反馈选项");
                     break;
                 case "show_toolpath_pcmd":
                     ParameterValue.set_String("ShowToolPathMark", "PCMD");
-                    myParameterMedia.Update_Command((int)Command_Types.SR_Show_ToolPath_Cmd, ParameterName);
+                    myParameterMedia.Update_Command((int)RobotControllerEnum.COMMAND_SHOW_TOOLPATH, ParameterName);
                     break;
                 default:
                     break;
@@ -721,7 +721,7 @@ namespace RobotUserControl
             }
             ParameterValue.set_Int("TotalPointNum", hDataCollector.WholeXlist[0].Count);
             //发送消息给c++
-            myParameterMedia.Update_Command((int)Command_Types.UpdateDataCollectPointNum, ParameterName);
+            myParameterMedia.Update_Command((int)RobotControllerEnum.COMMAND_HIGHLIGHT_SELECT_POINT, ParameterName);
             return false;
         }
 

@@ -151,6 +151,16 @@ namespace ManagedC_Wrapper
         }
     }
 
+    /// <summary>
+    /// A Robot node's ControllerRobotType. The TELMELIN collector follows nodes of this type; its
+    /// value is 2, the type that DataCollectorUtility reads the TELMELIN channels for, as the HS3
+    /// collector follows type 3 and reads the HS3 channels for type 3.
+    /// </summary>
+    public enum ControllerType : int
+    {
+        RobotCommandPNeu = 2,
+    }
+
     public class DataBase
     {
         private readonly DataDocument _document = new DataDocument();

@@ -70,7 +70,7 @@ namespace DevExpress.XtraGrid
             base.OnCellFormatting(e);
             if (e.Value is Color)
             {
-                e.CellStyle.BackColor = (Color)e.Value;
+                e.CellStyle.BackColor = e.CellStyle.SelectionBackColor = (Color)e.Value;
                 e.Value = "";
                 e.FormattingApplied = true;
             }
