@@ -34,6 +34,7 @@ namespace RobotUserControl.Example
             AddPanel("POSITIONER_OPERATOR_CONTROL", new PositionerOperatorControl());
             AddPanel("HSRROBOT_CONTROLLER", new TELMELINRobotController());
             AddPanel("TELMELINDataCollectorAndAnalyzer", new TELMELINDataCollectorAndAnalyzer());
+            AddPanel("HS3DataCollectorAndAnalyzer", new HS3DataCollectorAndAnalyzer());
 
             _window.Shown += (s, e) => new Thread(ReadHostMessages) { IsBackground = true }.Start();
             Application.Run(_window);

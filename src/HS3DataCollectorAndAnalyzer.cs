@@ -4,6 +4,7 @@ using ManagedC_Wrapper;
 using System.Linq;
 using System.Windows.Forms;
 using ParameterUIBase;
+using RobotParameterUIBase;
 using ZedGraph;
 using System.Drawing;
 
@@ -477,6 +478,12 @@ namespace RobotUserControl
                 g.DrawLine(p, chartRect.Left, (float)e.Y, chartRect.Right, (float)e.Y);
             }
 
+        }
+
+        //鼠标停在曲线的点上时，提示该点的通道名和数值
+        private string pictureBoxGraph_PointValueEvent(ZedGraphControl sender, GraphPane pane, CurveItem curve, int iPt)
+        {
+            return curve.Label.Text + ": " + curve[iPt].Y;
         }
 
         //在箭头所在点的坐标值，双击切换到那个点查看
