@@ -21,14 +21,18 @@ namespace DevExpress.XtraEditors
         public object StyleController { get; set; }
     }
 
-    /// <summary>A button that paints its own caption, so that the caption shows whole at the designer's height.</summary>
+    /// <summary>
+    /// A button that paints its own caption, so that the caption shows whole at the designer's
+    /// height.
+    /// </summary>
     public class SimpleButton : Button
     {
         public object StyleController { get; set; }
 
         protected override void OnPaint(PaintEventArgs e)
         {
-            ControlPaint.DrawButton(e.Graphics, ClientRectangle, !Enabled ? ButtonState.Inactive : Capture ? ButtonState.Pushed : ButtonState.Normal);
+            ControlPaint.DrawButton(e.Graphics, ClientRectangle,
+                !Enabled ? ButtonState.Inactive : Capture ? ButtonState.Pushed : ButtonState.Normal);
             TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle, Enabled ? ForeColor : SystemColors.GrayText,
                 TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
         }

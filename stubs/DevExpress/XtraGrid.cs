@@ -189,7 +189,10 @@ namespace DevExpress.XtraGrid.Views.Grid
             Columns.Clear();
             foreach (DataColumn column in ((DataTable)_gridControl.DataSource).Columns)
             {
-                Columns.Add(new GridColumn { FieldName = column.ColumnName, Caption = column.ColumnName, Visible = true, VisibleIndex = Columns.Count });
+                Columns.Add(new GridColumn
+                {
+                    FieldName = column.ColumnName, Caption = column.ColumnName, Visible = true, VisibleIndex = Columns.Count
+                });
             }
             ShowColumns();
         }
@@ -199,10 +202,12 @@ namespace DevExpress.XtraGrid.Views.Grid
             _gridControl.Columns.Clear();
             foreach (GridColumn column in Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex))
             {
-                column.Shown = column.ColumnEdit is RepositoryItemCheckEdit ? new DataGridViewCheckBoxColumn() : (DataGridViewColumn)new DataGridViewTextBoxColumn();
+                column.Shown = column.ColumnEdit is RepositoryItemCheckEdit
+                    ? new DataGridViewCheckBoxColumn() : (DataGridViewColumn)new DataGridViewTextBoxColumn();
                 column.Shown.DataPropertyName = column.FieldName;
                 column.Shown.HeaderText = column.Caption;
-                column.Shown.ReadOnly = !OptionsBehavior.Editable || !column.OptionsColumn.AllowEdit || column.OptionsColumn.ReadOnly;
+                column.Shown.ReadOnly = !OptionsBehavior.Editable || !column.OptionsColumn.AllowEdit
+                    || column.OptionsColumn.ReadOnly;
                 if (column.Width > 0)
                 {
                     column.Shown.Width = column.Width;

@@ -114,7 +114,8 @@ namespace DevExpress.XtraLayout
             Rectangle caption = TextLocation == Locations.Top
                 ? new Rectangle(_control.Left, _control.Top - size.Height - TextToControlDistance, _control.Width, size.Height)
                 : new Rectangle(_control.Left - size.Width - TextToControlDistance, _control.Top, size.Width, _control.Height);
-            TextRenderer.DrawText(g, Text, font, caption, SystemColors.ControlText, TextFormatFlags.VerticalCenter | TextFormatFlags.NoClipping);
+            TextRenderer.DrawText(g, Text, font, caption, SystemColors.ControlText,
+                TextFormatFlags.VerticalCenter | TextFormatFlags.NoClipping);
             return Rectangle.Union(caption, _control.Bounds);
         }
     }
@@ -200,7 +201,8 @@ namespace DevExpress.XtraLayout
                 using (Font bold = new Font(font, FontStyle.Bold))
                 {
                     Size size = TextRenderer.MeasureText(Text, bold);
-                    bounds = new Rectangle(bounds.Left, bounds.Top - size.Height - 2, bounds.Width, bounds.Height + size.Height + 2);
+                    bounds = new Rectangle(bounds.Left, bounds.Top - size.Height - 2, bounds.Width,
+                        bounds.Height + size.Height + 2);
                     TextRenderer.DrawText(g, Text, bold, bounds.Location, SystemColors.ControlText);
                 }
             }
