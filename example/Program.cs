@@ -32,6 +32,11 @@ namespace RobotUserControl.Example
             _window.Controls.Add(_tabs);
             // Each panel's issue adds its line here.
             AddDockPanel("生产线仿真", "PLANT_MODEL_PROPERTY", new PlantModelProperty());
+            AddPanel("ROBOT_OPERATOR_CONTROL", new RobotOperatorControl());
+            AddPanel("POSITIONER_OPERATOR_CONTROL", new PositionerOperatorControl());
+            AddPanel("HSRROBOT_CONTROLLER", new TELMELINRobotController());
+            AddPanel("TELMELINDataCollectorAndAnalyzer", new TELMELINDataCollectorAndAnalyzer());
+            AddPanel("HS3DataCollectorAndAnalyzer", new HS3DataCollectorAndAnalyzer());
 
             _window.Shown += (s, e) => new Thread(ReadHostMessages) { IsBackground = true }.Start();
             Application.Run(_window);
