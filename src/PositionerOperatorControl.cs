@@ -183,6 +183,7 @@ namespace RobotUserControl
                         // on.
                         modifyParam.set_Boolean("IsUpdatePositionerMoveFromNode", false);
                         List<double> pos = new List<double>();
+                        pos.Add(0.0);
                         List<double> externalJoints = modifyParam.get_DoubleVector("CurExternalJoints");
                         for (int i = 0; i < externalJoints.Count; i++)
                         {
