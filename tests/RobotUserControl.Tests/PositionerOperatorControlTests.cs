@@ -50,7 +50,7 @@ namespace RobotUserControl.Tests
             HostContext.ParameterMedia.RaiseUpdateUI(Name);
         }
 
-        /// <summary>The host raises this flag on the Positioner node of that name.</summary>
+        /// <summary>The host raises this flag on the node of that name (a Positioner unless said).</summary>
         private static void Node(string name, string flag, string type = "Positioner")
         {
             DataDocument document = HostContext.Database.GetDocument();
@@ -58,7 +58,7 @@ namespace RobotUserControl.Tests
             document.RaiseDataNodeChanged(document.GetNode(type, name));
         }
 
-        /// <summary>The distinct codes sent and the JointAngles, then forgets the commands.</summary>
+        /// <summary>The distinct codes sent and the vector under the key, then forgets the commands.</summary>
         private static string Sent(string key = "JointAngles")
         {
             string sent = string.Join(",", Commands.Select(c => c.Code).Distinct()) + " "
@@ -80,7 +80,8 @@ namespace RobotUserControl.Tests
             Commands.Clear();
         }
 
-        private void Type(string field, string text, string method, EventArgs e)
+        /// <summary>The user types the text in the field, then the event comes.</summary>
+        private void Edit(string field, string text, string method, EventArgs e)
         {
             TextEdit edit = Field<TextEdit>(field);
             edit.Text = text;
@@ -166,11 +167,11 @@ namespace RobotUserControl.Tests
         {
             TwoAxes();
 
-            Type("textEdit_Theta1", "30", "OnKeyPress", new KeyPressEventArgs('\r'));
+            Edit("textEdit_Theta1", "30", "OnKeyPress", new KeyPressEventArgs('\r'));
             Assert.Equal(3000.0, Field<TrackBarControl>("trackBarControl_trackBar1").EditValue);
             Assert.Equal("3 0,30,0", Sent());
 
-            Type("textEdit_Theta2", "-20", "OnLeave", EventArgs.Empty);
+            Edit("textEdit_Theta2", "-20", "OnLeave", EventArgs.Empty);
             Assert.Equal(-2000.0, Field<TrackBarControl>("trackBarControl_trackBar2").EditValue);
             Assert.Equal("3 0,30,-20", Sent());
 
@@ -184,8 +185,8 @@ namespace RobotUserControl.Tests
         {
             TwoAxes();
 
-            Type("textEdit_Theta1", "100", "OnKeyPress", new KeyPressEventArgs('\r'));
-            Type("textEdit_Theta2", "-200.5", "OnKeyPress", new KeyPressEventArgs('\r'));
+            Edit("textEdit_Theta1", "100", "OnKeyPress", new KeyPressEventArgs('\r'));
+            Edit("textEdit_Theta2", "-200.5", "OnKeyPress", new KeyPressEventArgs('\r'));
 
             Assert.Equal("90", Field<TextEdit>("textEdit_Theta1").Text);
             Assert.Equal("-180", Field<TextEdit>("textEdit_Theta2").Text);
@@ -202,8 +203,8 @@ namespace RobotUserControl.Tests
 
             for (int i = 0; i < fields.Length; i++)
             {
-                Type("textEdit_Base_" + fields[i], "1" + i, "OnLeave", EventArgs.Empty);
-                Type("textEdit_Base_" + fields[i], "2" + i, "OnKeyPress", new KeyPressEventArgs('\r'));
+                Edit("textEdit_Base_" + fields[i], "1" + i, "OnLeave", EventArgs.Empty);
+                Edit("textEdit_Base_" + fields[i], "2" + i, "OnKeyPress", new KeyPressEventArgs('\r'));
                 Assert.Equal(2, Commands.Count);
                 Assert.Equal("2 " + string.Join(",", Enumerable.Range(0, 6).Select(f => f <= i ? 20 + f : 0)), Sent("PositionerBaseCoord"));
             }
