@@ -35,6 +35,11 @@ namespace RobotUserControl.Tests
                     {
                         answer(form);
                     }
+                    else if (text != null && form.CancelButton == null)
+                    {
+                        // A box with only OK: closing it answers OK, as it does on Windows.
+                        form.DialogResult = DialogResult.OK;
+                    }
                     else
                     {
                         form.Close();
