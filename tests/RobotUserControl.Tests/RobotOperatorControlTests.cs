@@ -109,6 +109,9 @@ namespace RobotUserControl.Tests
             Assert.Equal(new object[] { "Base", "W1", "W2" }, Items("comboBoxEdit_ToolCoord"));
             Assert.Equal("Base", P.get_String("WorkpieceCSName"));
             Assert.False(P.get_Boolean("InitRobotNames") || P.get_Boolean("InitWorkpieceCSNames"));
+            Update("InitRobotNames", true, "AllRobotName", new[] { "X" }, "InitWorkpieceCSNames", true);
+            Assert.Equal(new object[] { "R1", "R2" }, Items("comboBoxEdit_Robot"));
+            Assert.Equal(new object[] { "Base", "W1", "W2" }, Items("comboBoxEdit_ToolCoord"));
 
             Update("IsAddRobot", true, "AddRobotName", "R3", "RobotName", "R3");
             Assert.Equal(new object[] { "R1", "R2", "R3" }, Items("comboBoxEdit_Robot"));
@@ -233,6 +236,11 @@ namespace RobotUserControl.Tests
             Assert.Equal(new[] { "基坐标系参数不能为空!" }, Dialogs.Answer(() => Raise(y, "OnLeave", EventArgs.Empty)));
             Assert.Equal(new[] { "command 101", "command 101" }, _log);
             Assert.Equal(new[] { 0, 0, 12.0, 0, 0, 0, 0 }, P.get_DoubleVector("JointAngles"));
+            Assert.Equal(new[] { 0, 0, 500.0, 0, 0, 0 }, P.get_DoubleVector("RobotBaseCoord"));
+
+            y.Text = "2";
+            Get<TextEdit>("txt_Theta6").Text = "";
+            Assert.Equal(new[] { "关节角度不能为空!" }, Dialogs.Answer(() => Enter("textEdit_Base_X", "7")));
             Assert.Equal(new[] { 0, 0, 500.0, 0, 0, 0 }, P.get_DoubleVector("RobotBaseCoord"));
         }
 
