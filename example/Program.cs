@@ -38,7 +38,16 @@ namespace RobotUserControl.Example
             AddPanel("TELMELINDataCollectorAndAnalyzer", new TELMELINDataCollectorAndAnalyzer());
             AddPanel("HS3DataCollectorAndAnalyzer", new HS3DataCollectorAndAnalyzer());
 
-            _window.Shown += (s, e) => new Thread(ReadHostMessages) { IsBackground = true }.Start();
+            _window.Shown += (s, e) =>
+            {
+                // Each tab is shown once so that every panel has loaded, as in the host's docks.
+                foreach (TabPage page in _tabs.TabPages)
+                {
+                    _tabs.SelectedTab = page;
+                }
+                _tabs.SelectedIndex = 0;
+                new Thread(ReadHostMessages) { IsBackground = true }.Start();
+            };
             Application.Run(_window);
         }
 
