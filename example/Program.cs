@@ -30,13 +30,17 @@ namespace RobotUserControl.Example
             _window = new Form { Text = "RobotUserControl example", Width = 1000, Height = 760 };
             _tabs = new TabControl { Dock = DockStyle.Fill };
             _window.Controls.Add(_tabs);
+            // The collectors are made first, so that they see a Robot node's IsDeleteRobotNode,
+            // which each clears only for its own controller type, before the robot panel clears it.
+            Control telmelinCollector = new TELMELINDataCollectorAndAnalyzer();
+            Control hs3Collector = new HS3DataCollectorAndAnalyzer();
             // Each panel's issue adds its line here.
             AddDockPanel("生产线仿真", "PLANT_MODEL_PROPERTY", new PlantModelProperty());
             AddPanel("ROBOT_OPERATOR_CONTROL", new RobotOperatorControl());
             AddPanel("POSITIONER_OPERATOR_CONTROL", new PositionerOperatorControl());
             AddPanel("HSRROBOT_CONTROLLER", new TELMELINRobotController());
-            AddPanel("TELMELINDataCollectorAndAnalyzer", new TELMELINDataCollectorAndAnalyzer());
-            AddPanel("HS3DataCollectorAndAnalyzer", new HS3DataCollectorAndAnalyzer());
+            AddPanel("TELMELINDataCollectorAndAnalyzer", telmelinCollector);
+            AddPanel("HS3DataCollectorAndAnalyzer", hs3Collector);
 
             _window.Shown += (s, e) =>
             {
