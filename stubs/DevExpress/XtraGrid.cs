@@ -1,10 +1,10 @@
 // Stand-in for DevExpress's grid (DevExpress.XtraGrid, its views and columns, and the sort order
 // of DevExpress.Data), which can't be had here. Written from the panels' calls only. The grid
 // control is a WinForms DataGridView showing the rows of its DataSource (a DataTable) in the main
-// view's visible columns; a column with a check edit is a check box the user can tick, a Color
-// cell shows its colour. The view gives the DataRow under a row handle (the row's index on
-// screen) and raises FocusedRowChanged whenever the current row changes. The other settings
-// keep their value.
+// view's visible columns but those it groups by; a check edit's column is a check box the user
+// ticks with a click, a Color cell shows its colour. The view gives the DataRow under a row handle
+// (the row's index on screen) and raises FocusedRowChanged whenever the current row changes. The
+// other settings keep their value.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -62,6 +62,21 @@ namespace DevExpress.XtraGrid
             if (IsCurrentCellDirty && CurrentCell is DataGridViewCheckBoxCell)
             {
                 CommitEdit(DataGridViewDataErrorContexts.Commit);
+            }
+        }
+
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            // Mono's grid takes the first click on a cell to make it current; a check edit ticks at
+            // once.
+            HitTestInfo hit = HitTest(e.X, e.Y);
+            DataGridViewCell cell = hit.Type == DataGridViewHitTestType.Cell
+                ? this[hit.ColumnIndex, hit.RowIndex] : null;
+            bool tick = cell is DataGridViewCheckBoxCell && cell != CurrentCell && !cell.ReadOnly;
+            base.OnMouseDown(e);
+            if (tick)
+            {
+                cell.Value = !true.Equals(cell.Value);
             }
         }
 
@@ -200,7 +215,9 @@ namespace DevExpress.XtraGrid.Views.Grid
         internal void ShowColumns()
         {
             _gridControl.Columns.Clear();
-            foreach (GridColumn column in Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex))
+            // The first GroupCount sort columns group the rows instead of showing as columns.
+            IEnumerable<GridColumn> grouped = SortInfo.Take(GroupCount).Select(s => s.Column);
+            foreach (GridColumn column in Columns.Where(c => c.Visible).Except(grouped).OrderBy(c => c.VisibleIndex))
             {
                 column.Shown = column.ColumnEdit is RepositoryItemCheckEdit
                     ? new DataGridViewCheckBoxColumn() : (DataGridViewColumn)new DataGridViewTextBoxColumn();

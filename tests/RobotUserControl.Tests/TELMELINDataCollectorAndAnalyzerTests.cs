@@ -1,0 +1,176 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using ManagedC_Wrapper;
+using ParameterUIBase;
+using Xunit;
+using ZedGraphControl = ZedGraph.ZedGraphControl;
+
+namespace RobotUserControl.Tests
+{
+    public class TELMELINDataCollectorAndAnalyzerTests : IDisposable
+    {
+        private const string Name = "TELMELINDataCollectorAndAnalyzer";
+        private const string Pcmd = "Record AI.REC 20000 Gap=1 RecData=A1.PCMD,A2.PCMD,A3.PCMD,A4.PCMD,A5.PCMD,A6.PCMD";
+        private static readonly string[] Pfb = { "A1.PFB", "A2.PFB", "A3.PFB", "A4.PFB", "A5.PFB", "A6.PFB" };
+        private readonly Form _form = new Form { Size = new Size(800, 400) };
+        private readonly ZedGraphControl _graph;
+        private List<string> _listed;
+
+        public TELMELINDataCollectorAndAnalyzerTests()
+        {
+            HostContext.Start();
+            TELMELINDataCollectorAndAnalyzer panel = new TELMELINDataCollectorAndAnalyzer { Dock = DockStyle.Fill };
+            _graph = (ZedGraphControl)Field(panel, "pictureBoxGraph");
+            _form.Controls.Add(panel);
+            _form.Show();
+        }
+
+        public void Dispose() { _form.Dispose(); }
+
+        private static ParameterWrapper Parameter { get { return HostContext.ParameterMedia.get_Parameter(Name); } }
+
+        /// <summary>The codes sent since the last call.</summary>
+        private static List<int> Sent()
+        {
+            List<int> codes = HostContext.ParameterMedia.Commands.Select(c => c.Code).ToList();
+            HostContext.ParameterMedia.Commands.Clear();
+            return codes;
+        }
+
+        private static object Field(object owner, string name)
+        {
+            return owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+        }
+
+        /// <summary>Presses and releases the left button at that point of the control.</summary>
+        private static void Mouse(Control control, Point point, int clicks)
+        {
+            MouseEventArgs e = new MouseEventArgs(MouseButtons.Left, clicks, point.X, point.Y, 0);
+            foreach (string method in new[] { "OnMouseDown", "OnMouseUp" })
+            {
+                typeof(Control).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(control, new object[] { e });
+            }
+        }
+
+        private static List<string> Update(string key, bool value = true)
+        {
+            Parameter.set_Boolean(key, value);
+            return Dialogs.Answer(() => HostContext.ParameterMedia.RaiseUpdateUI(Name));
+        }
+
+        /// <summary>The host hands over a REC file's channels, the i-th with the values i + 1 and i + 2.</summary>
+        private static List<string> Record(params string[] keys)
+        {
+            Parameter.set_StringVector("listRecKey", keys.ToList());
+            for (int i = 0; i < keys.Length; i++)
+            {
+                Parameter.set_DoubleVector("listAllData" + i, new List<double> { i + 1, i + 2 });
+            }
+            return Update("IsAllData");
+        }
+
+        /// <summary>Opens the graph's right-click menu; gives its entry with that tag (a channel's: its key).</summary>
+        private ToolStripMenuItem Entry(string tag)
+        {
+            _graph.ContextMenuStrip.Show(_graph, 50, 50);
+            _graph.ContextMenuStrip.Close();
+            return _graph.ContextMenuStrip.Items.OfType<ToolStripMenuItem>().Single(i => (string)i.Tag == tag);
+        }
+
+        /// <summary>Clicks that menu entry; a file dialog it opens is given the file name and accepted.</summary>
+        private List<string> Click(string tag, string file = null)
+        {
+            ToolStripMenuItem entry = Entry(tag);
+            return Dialogs.Answer(() => entry.PerformClick(), form =>
+            {
+                Label label = form.Controls.OfType<Label>().Single(l => l.Text == "File name:");
+                form.Controls.OfType<ComboBox>().OrderBy(c => Math.Abs(c.Top - label.Top)).First().Text = file;
+                ((Button)form.AcceptButton).PerformClick();
+            });
+        }
+
+        /// <summary>
+        /// Opens the channel dialog, lists its rows as key=选择, ticks the 选择 box of each key given,
+        /// then clicks each button; gives what came up.
+        /// </summary>
+        private List<string> Configure(string[] keys, params string[] buttons)
+        {
+            ToolStripMenuItem entry = Entry("config");
+            return Dialogs.Answer(() => entry.PerformClick(), form =>
+            {
+                DataGridView grid = (DataGridView)Field(form, "gridControl1");
+                List<DataGridViewRow> rows = grid.Rows.Cast<DataGridViewRow>().ToList();
+                _listed = rows.Select(r => r.Cells[1].Value + "=" + r.Cells[3].Value).ToList();
+                foreach (DataGridViewRow row in rows.Where(r => keys.Contains(r.Cells[1].Value)))
+                {
+                    Rectangle box = grid.GetCellDisplayRectangle(3, row.Index, true);
+                    Mouse(grid, new Point(box.X + box.Width / 2, box.Y + box.Height / 2), 1);
+                }
+                // Clicked after this answer returns, so that a message box they bring up is answered too.
+                form.BeginInvoke(new Action(() =>
+                {
+                    foreach (string button in buttons)
+                    {
+                        form.Controls.OfType<Button>().Single(b => b.Text == button).PerformClick();
+                    }
+                }));
+            });
+        }
+
+        private List<string> Curves()
+        {
+            return _graph.GraphPane.CurveList.Select(c => c.Label.Text + " "
+                + string.Join(",", Enumerable.Range(0, c.Points.Count).Select(i => c.Points[i].Y))).ToList();
+        }
+
+        /// <summary>Lets the panel's timer tick for that long, or until done.</summary>
+        private static void Wait(int milliseconds, Func<bool> done)
+        {
+            for (DateTime end = DateTime.Now.AddMilliseconds(milliseconds); DateTime.Now < end && !done(); Thread.Sleep(10))
+            {
+                Application.DoEvents();
+            }
+        }
+
+        [Fact]
+        public void ChannelDialog_ListsTheChannelsSavesTheTickedOnesAndCancelChangesNothing()
+        {
+            Record("A1.PFB");
+            Entry("A1.PFB").PerformClick();
+            Sent();
+
+            Configure(new[] { "A1.PFB", "A2.VFB", "A6.VFB" }, "保存");
+            Assert.Equal(12, _listed.Count);
+            Assert.Equal(new[] { "A1.PFB=True" }, _listed.Where(r => r.EndsWith("True")));
+            Assert.Equal(Pcmd + ",A2.VFB,A6.VFB", Parameter.get_String("RecordCmd"));
+            Assert.Equal(new[] { "A2.VFB", "A6.VFB" }, Parameter.get_StringVector("listCollectKey"));
+            Assert.Equal(new[] { 26 }, Sent());
+
+            Configure(new[] { "A1.PFB", "A2.VFB" }, "取消");
+            Assert.Empty(Sent());
+            Configure(new[] { "A1.PFB" }, "保存");
+            Assert.Equal(new[] { "A2.VFB=True", "A6.VFB=True" }, _listed.Where(r => r.EndsWith("True")));
+            Assert.False(Entry("A1.PFB").Checked);
+        }
+
+        [Fact]
+        public void ChannelDialog_RefusesToSaveMoreThanNineTicked()
+        {
+            Record("A1.PFB");
+            Sent();
+            string[] nineMore = Pfb.Skip(1).Concat(new[] { "A1.VFB", "A2.VFB", "A3.VFB", "A4.VFB" }).ToArray();
+
+            Assert.Equal(new[] { "数据采集配置", "不能超过9个选项！" }, Configure(nineMore, "保存", "取消"));
+            Assert.Empty(Sent());
+            Configure(new string[0], "保存");
+            Assert.Equal(new[] { "A1.PFB=True" }, _listed.Where(r => r.EndsWith("True")));
+        }
+    }
+}
