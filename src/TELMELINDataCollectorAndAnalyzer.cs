@@ -423,7 +423,6 @@ namespace RobotUserControl
                 {
                     bInputRecFlag = false;
                 }
-                bInputRecFlag = true;
             }
         }
         void OutputRecFile_Click(object sender, EventArgs e)

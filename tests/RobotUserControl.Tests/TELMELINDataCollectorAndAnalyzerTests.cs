@@ -172,5 +172,16 @@ namespace RobotUserControl.Tests
             Configure(new string[0], "保存");
             Assert.Equal(new[] { "A1.PFB=True" }, _listed.Where(r => r.EndsWith("True")));
         }
+
+        [Fact]
+        public void FailedImport_LeavesTheToolpathEntriesDisabled()
+        {
+            string file = Path.GetTempFileName();
+            Click("input_rec_file", file);
+            Assert.Equal(new[] { 34 }, Sent());
+            Assert.False(Entry("show_toolpath_pcmd").Enabled);
+            Assert.False(Entry("show_toolpath_pfb").Enabled);
+            File.Delete(file);
+        }
     }
 }
