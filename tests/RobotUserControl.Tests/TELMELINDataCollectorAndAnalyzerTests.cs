@@ -140,6 +140,79 @@ namespace RobotUserControl.Tests
         }
 
         [Fact]
+        public void Collecting_StartClearsLiveSamplesAreDrawnByTheTimerAndStopEndsIt()
+        {
+            Record("A1.PFB", "A2.PFB");
+            Entry("A2.PFB").PerformClick();
+            Assert.Equal(new[] { "A2位置反馈 2,3" }, Curves());
+
+            Update("StartDrawWave");
+            Assert.Empty(Curves());
+            Assert.False(Entry("config").Enabled);
+            Parameter.set_DoubleVector("ListRealTimeData", new List<double> { 5, 6 });
+            Update("IsRealTimeData");
+            Update("IsRealTimeData");
+            Assert.Empty(Curves());
+            Wait(2000, () => Curves().Any());
+            Assert.Equal(new[] { "A2位置反馈 6,6" }, Curves());
+            Assert.False(Parameter.get_Boolean("IsShowRecordData"));
+
+            Update("StopDrawWave");
+            Update("IsRealTimeData");
+            Wait(700, () => false);
+            Assert.Equal(new[] { "A2位置反馈 6,6" }, Curves());
+            Assert.True(Entry("config").Enabled);
+        }
+
+        [Fact]
+        public void RecordedData_SetsTheRecordKeysAndDrawsTheChannelsChosenInTheMenuUntilTheViewIsCleared()
+        {
+            Assert.Empty(Record("A1.VFB", "A2.PFB"));
+
+            Assert.Equal(Pcmd + ",A2.PFB,A1.VFB", Parameter.get_String("RecordCmd"));
+            Assert.Equal(new[] { "A1.VFB", "A2.PFB" }, Parameter.get_StringVector("listCollectKey"));
+            Assert.Equal(new[] { 26 }, Sent());
+            Assert.True(Parameter.get_Boolean("IsShowRecordData"));
+            Assert.False(Parameter.get_Boolean("IsAllData"));
+            Assert.Empty(Curves());
+
+            Entry("A1.VFB").PerformClick();
+            Entry("A2.PFB").PerformClick();
+            Assert.Equal(new[] { "A2位置反馈 2,3", "A1速度反馈 1,2" }, Curves());
+            Assert.True(Entry("A1.VFB").Checked);
+            Entry("A1.VFB").PerformClick();
+            Assert.Equal(new[] { "A2位置反馈 2,3" }, Curves());
+
+            Click("clear_view");
+            Assert.Equal(new[] { 31 }, Sent());
+            Assert.Empty(Curves());
+        }
+
+        [Fact]
+        public void RecordedData_UnknownKeyIsBlankedAndWarnedAndTheOthersKeepTheirData()
+        {
+            Assert.Equal(new[] { "REC文件存在与配置文件不匹配的采集项！" }, Record("X.Y", "A3.PFB"));
+
+            Assert.Equal(new[] { "A3.PFB" }, Parameter.get_StringVector("listCollectKey"));
+            Assert.Equal(Pcmd + ",A3.PFB", Parameter.get_String("RecordCmd"));
+            Entry("A3.PFB").PerformClick();
+            Assert.Equal(new[] { "A3位置反馈 2,3" }, Curves());
+        }
+
+        [Fact]
+        public void ErrMsg_ShowsEachMessageOnceAndIsReset()
+        {
+            string[] messages = { "请先连接控制器！", "解析REC文件出错！", "导出REC文件出错！" };
+            for (int error = 1; error <= 3; error++)
+            {
+                Parameter.set_Int("ErrMsg", error);
+                Assert.Equal(new[] { messages[error - 1] }, Update("IsAllData", false));
+                Assert.Equal(0, Parameter.get_Int("ErrMsg"));
+                Assert.Empty(Update("IsAllData", false));
+            }
+        }
+
+        [Fact]
         public void ChannelDialog_ListsTheChannelsSavesTheTickedOnesAndCancelChangesNothing()
         {
             Record("A1.PFB");
@@ -174,6 +247,35 @@ namespace RobotUserControl.Tests
         }
 
         [Fact]
+        public void Menu_ShowsExportsAndImportsRecFilesAndShowsTheCommandedToolpath()
+        {
+            string current = AppDomain.CurrentDomain.SetupInformation.ApplicationBase + "showCurrent.rec";
+            string file = Path.GetTempFileName();
+            string export = file + ".rec";
+
+            Click("show_rec_file");
+            Assert.Equal(new[] { 27, 34 }, Sent());
+            Assert.Equal(current, Parameter.get_String("OutputRecFilePath"));
+            Assert.Equal(current, Parameter.get_String("InputRecFilePath"));
+
+            Assert.Equal(new[] { "Save As" }, Click("output_rec_file", export));
+            Assert.Equal(new[] { 27 }, Sent());
+            Assert.Equal(export, Parameter.get_String("OutputRecFilePath"));
+
+            Assert.False(Entry("show_toolpath_pcmd").Enabled);
+            HostContext.ParameterMedia.CommandSent += c => Parameter.set_Boolean("InputFlag", c.Code == 34);
+            Assert.Equal(new[] { "Open" }, Click("input_rec_file", file));
+            Assert.Equal(new[] { 34 }, Sent());
+            Assert.Equal(file, Parameter.get_String("InputRecFilePath"));
+            Assert.False(Parameter.get_Boolean("InputFlag"));
+
+            Click("show_toolpath_pcmd");
+            Assert.Equal(new[] { 32 }, Sent());
+            Assert.Equal("PCMD", Parameter.get_String("ShowToolPathMark"));
+            File.Delete(file);
+        }
+
+        [Fact]
         public void FailedImport_LeavesTheToolpathEntriesDisabled()
         {
             string file = Path.GetTempFileName();
@@ -182,6 +284,71 @@ namespace RobotUserControl.Tests
             Assert.False(Entry("show_toolpath_pcmd").Enabled);
             Assert.False(Entry("show_toolpath_pfb").Enabled);
             File.Delete(file);
+        }
+
+        [Fact]
+        public void PfbToolpath_NeedsAllSixPfbChannels()
+        {
+            string file = Path.GetTempFileName();
+            Parameter.set_Boolean("InputFlag", true);
+            Click("input_rec_file", file);
+            Record(Pfb.Take(5).ToArray());
+            Sent();
+
+            Assert.Equal(new[] { "该功能需勾选六个轴的反馈选项" }, Click("show_toolpath_pfb"));
+            Assert.Empty(Sent());
+
+            Record(Pfb);
+            Sent();
+            Click("show_toolpath_pfb");
+            Assert.Equal(new[] { 32 }, Sent());
+            Assert.Equal("PFB", Parameter.get_String("ShowToolPathMark"));
+            Assert.Equal(new[] { 6.0, 7.0 }, Parameter.get_DoubleVector("A6.PFB"));
+            File.Delete(file);
+        }
+
+        [Fact]
+        public void DoubleClick_SendsThePointUnderTheCursorOfADrawnChannel()
+        {
+            Record("A1.VFB");
+            Sent();
+            Point middle = Point.Round(new PointF(_graph.GraphPane.Chart.Rect.X + _graph.GraphPane.Chart.Rect.Width / 2,
+                _graph.GraphPane.Chart.Rect.Y + _graph.GraphPane.Chart.Rect.Height / 2));
+            Mouse(_graph, middle, 2);
+            Assert.Empty(Sent());
+
+            Entry("A1.VFB").PerformClick();
+            Mouse(_graph, middle, 2);
+            Assert.Equal(new[] { 28 }, Sent());
+            double x, y;
+            _graph.GraphPane.ReverseTransform(middle, out x, out y);
+            Assert.Equal(x.ToString("f2"), Parameter.get_String("CurPointNum"));
+            Assert.Equal(2, Parameter.get_Int("TotalPointNum"));
+        }
+
+        [Fact]
+        public void RobotNode_ConnectingAndDeletingAPneuRobotTellsTheHost()
+        {
+            DataDocument document = HostContext.Database.GetDocument();
+            DataNodeWrapper other = document.GetNode("Robot", "HS3");
+            other.GetNodeParameter().set_Int("ControllerRobotType", 3);
+            other.GetNodeParameter().set_Boolean("ControllerConnectionState", true);
+            document.RaiseDataNodeChanged(other);
+            Assert.Empty(Sent());
+
+            DataNodeWrapper robot = document.GetNode("Robot", "R1");
+            robot.GetNodeParameter().set_Int("ControllerRobotType", (int)ControllerType.RobotCommandPNeu);
+            robot.GetNodeParameter().set_Boolean("ControllerConnectionState", true);
+            document.RaiseDataNodeChanged(robot);
+            Assert.Equal(new[] { 29 }, Sent());
+            Assert.Equal("R1", Parameter.get_String("CurrentRobotName"));
+            Assert.False(robot.GetNodeParameter().get_Boolean("ControllerConnectionState"));
+
+            robot.GetNodeParameter().set_Boolean("IsDeleteRobotNode", true);
+            document.RaiseDataNodeChanged(robot);
+            Assert.Equal(new[] { 29 }, Sent());
+            Assert.Equal("", Parameter.get_String("CurrentRobotName"));
+            Assert.False(robot.GetNodeParameter().get_Boolean("IsDeleteRobotNode"));
         }
     }
 }
