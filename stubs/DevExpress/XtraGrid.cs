@@ -55,28 +55,13 @@ namespace DevExpress.XtraGrid
             }
         }
 
-        protected override void OnCurrentCellDirtyStateChanged(EventArgs e)
+        protected override void OnCellContentClick(DataGridViewCellEventArgs e)
         {
-            base.OnCurrentCellDirtyStateChanged(e);
+            base.OnCellContentClick(e);
             // A tick goes to the row at once, as a check edit's does.
-            if (IsCurrentCellDirty && CurrentCell is DataGridViewCheckBoxCell)
+            if (this[e.ColumnIndex, e.RowIndex] is DataGridViewCheckBoxCell)
             {
-                CommitEdit(DataGridViewDataErrorContexts.Commit);
-            }
-        }
-
-        protected override void OnMouseDown(MouseEventArgs e)
-        {
-            // Mono's grid takes the first click on a cell to make it current; a check edit ticks at
-            // once.
-            HitTestInfo hit = HitTest(e.X, e.Y);
-            DataGridViewCell cell = hit.Type == DataGridViewHitTestType.Cell
-                ? this[hit.ColumnIndex, hit.RowIndex] : null;
-            bool tick = cell is DataGridViewCheckBoxCell && cell != CurrentCell && !cell.ReadOnly;
-            base.OnMouseDown(e);
-            if (tick)
-            {
-                cell.Value = !true.Equals(cell.Value);
+                EndEdit();
             }
         }
 

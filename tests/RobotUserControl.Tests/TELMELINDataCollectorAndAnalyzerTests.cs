@@ -48,14 +48,17 @@ namespace RobotUserControl.Tests
             return owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
         }
 
-        /// <summary>Presses and releases the left button at that point of the control.</summary>
-        private static void Mouse(Control control, Point point, int clicks)
+        /// <summary>
+        /// Clicks, or double-clicks, the left button at that point of the control, as the window
+        /// system tells it: WM_LBUTTONDOWN, WM_LBUTTONUP (and WM_LBUTTONDBLCLK, WM_LBUTTONUP).
+        /// </summary>
+        private static void Mouse(Control control, Point point, bool twice = false)
         {
-            MouseEventArgs e = new MouseEventArgs(MouseButtons.Left, clicks, point.X, point.Y, 0);
-            foreach (string method in new[] { "OnMouseDown", "OnMouseUp" })
+            MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
+            foreach (int message in twice ? new[] { 0x201, 0x202, 0x203, 0x202 } : new[] { 0x201, 0x202 })
             {
-                typeof(Control).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance)
-                    .Invoke(control, new object[] { e });
+                wndProc.Invoke(control, new object[] { Message.Create(control.Handle, message,
+                    (IntPtr)(message == 0x202 ? 0 : 1), (IntPtr)((point.Y << 16) | point.X)) });
             }
         }
 
@@ -111,7 +114,7 @@ namespace RobotUserControl.Tests
                 foreach (DataGridViewRow row in rows.Where(r => keys.Contains(r.Cells[1].Value)))
                 {
                     Rectangle box = grid.GetCellDisplayRectangle(3, row.Index, true);
-                    Mouse(grid, new Point(box.X + box.Width / 2, box.Y + box.Height / 2), 1);
+                    Mouse(grid, new Point(box.X + box.Width / 2, box.Y + box.Height / 2));
                 }
                 // Clicked after this answer returns, so that a message box they bring up is answered too.
                 form.BeginInvoke(new Action(() =>
@@ -314,11 +317,11 @@ namespace RobotUserControl.Tests
             Sent();
             Point middle = Point.Round(new PointF(_graph.GraphPane.Chart.Rect.X + _graph.GraphPane.Chart.Rect.Width / 2,
                 _graph.GraphPane.Chart.Rect.Y + _graph.GraphPane.Chart.Rect.Height / 2));
-            Mouse(_graph, middle, 2);
+            Mouse(_graph, middle, true);
             Assert.Empty(Sent());
 
             Entry("A1.VFB").PerformClick();
-            Mouse(_graph, middle, 2);
+            Mouse(_graph, middle, true);
             Assert.Equal(new[] { 28 }, Sent());
             double x, y;
             _graph.GraphPane.ReverseTransform(middle, out x, out y);
