@@ -1,10 +1,10 @@
 // Stand-in for DevExpress's grid (DevExpress.XtraGrid, its views and columns, and the sort order
 // of DevExpress.Data), which can't be had here. Written from the panels' calls only. The grid
 // control is a WinForms DataGridView showing the rows of its DataSource (a DataTable) in the main
-// view's visible columns; a column with a check edit is a check box the user can tick, a Color
-// cell shows its colour. The view gives the DataRow under a row handle (the row's index on
-// screen) and raises FocusedRowChanged whenever the current row changes. The other settings
-// keep their value.
+// view's visible columns but those it groups by; a check edit's column is a check box the user
+// ticks with a click, a Color cell shows its colour. The view gives the DataRow under a row handle
+// (the row's index on screen) and raises FocusedRowChanged whenever the current row changes. The
+// other settings keep their value.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -55,13 +55,13 @@ namespace DevExpress.XtraGrid
             }
         }
 
-        protected override void OnCurrentCellDirtyStateChanged(EventArgs e)
+        protected override void OnCellContentClick(DataGridViewCellEventArgs e)
         {
-            base.OnCurrentCellDirtyStateChanged(e);
+            base.OnCellContentClick(e);
             // A tick goes to the row at once, as a check edit's does.
-            if (IsCurrentCellDirty && CurrentCell is DataGridViewCheckBoxCell)
+            if (this[e.ColumnIndex, e.RowIndex] is DataGridViewCheckBoxCell)
             {
-                CommitEdit(DataGridViewDataErrorContexts.Commit);
+                EndEdit();
             }
         }
 
@@ -200,7 +200,9 @@ namespace DevExpress.XtraGrid.Views.Grid
         internal void ShowColumns()
         {
             _gridControl.Columns.Clear();
-            foreach (GridColumn column in Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex))
+            // The first GroupCount sort columns group the rows instead of showing as columns.
+            IEnumerable<GridColumn> grouped = SortInfo.Take(GroupCount).Select(s => s.Column);
+            foreach (GridColumn column in Columns.Where(c => c.Visible).Except(grouped).OrderBy(c => c.VisibleIndex))
             {
                 column.Shown = column.ColumnEdit is RepositoryItemCheckEdit
                     ? new DataGridViewCheckBoxColumn() : (DataGridViewColumn)new DataGridViewTextBoxColumn();
