@@ -33,7 +33,9 @@ namespace RobotUserControl.Tests
                     said.Add(text != null ? (string)text.GetValue(form) : form.Text);
                     if (answer != null && text == null)
                     {
-                        answer(form);
+                        // Answered after this tick, since Mono fires no tick inside a tick: a
+                        // message box that the answer brings up is answered too.
+                        form.BeginInvoke(answer, form);
                     }
                     else if (text != null && form.CancelButton == null)
                     {
