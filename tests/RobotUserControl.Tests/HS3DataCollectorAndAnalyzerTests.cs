@@ -4,11 +4,11 @@ using System.Data;
 using System.Diagnostics;
 using System.Drawing;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using ManagedC_Wrapper;
 using ParameterUIBase;
 using Xunit;
+using static RobotUserControl.Tests.Private;
 using ZedGraph;
 
 namespace RobotUserControl.Tests
@@ -24,8 +24,7 @@ namespace RobotUserControl.Tests
         {
             HostContext.Start();
             HS3DataCollectorAndAnalyzer panel = new HS3DataCollectorAndAnalyzer { Dock = DockStyle.Fill };
-            _graph = (ZedGraphControl)typeof(HS3DataCollectorAndAnalyzer)
-                .GetField("pictureBoxGraph", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(panel);
+            _graph = Field<ZedGraphControl>(panel, "pictureBoxGraph");
             _form.Controls.Add(panel);
             _form.Show();
         }
@@ -213,8 +212,7 @@ namespace RobotUserControl.Tests
             Data(3);
             Click("A1位置值");
             PointF point = _graph.GraphPane.GeneralTransform(2, 2, CoordType.AxisXYScale);
-            Action doubleClick = () => typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(_graph, new object[] { new MouseEventArgs(MouseButtons.Left, 2, (int)point.X, (int)point.Y, 0) });
+            Action doubleClick = () => Raise(_graph, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 2, (int)point.X, (int)point.Y, 0));
             doubleClick();
             Assert.Equal(new[] { 201, 202 }, Codes);
 

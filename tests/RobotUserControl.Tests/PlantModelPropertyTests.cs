@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Docking;
@@ -10,6 +9,7 @@ using DevExpress.XtraTreeList.Nodes;
 using ManagedC_Wrapper;
 using ParameterUIBase;
 using Xunit;
+using static RobotUserControl.Tests.Private;
 
 namespace RobotUserControl.Tests
 {
@@ -29,7 +29,7 @@ namespace RobotUserControl.Tests
             HostContext.ParameterMedia.CommandSent += c => _log.Add("command " + c.Code);
             HostContext.Session.Called += (name, argument) => _log.Add(name + " " + argument);
             _panel = new PlantModelProperty();
-            _tree = (TreeList)Field(_panel, "treeList_PythonScriptTree");
+            _tree = Field<TreeList>(_panel, "treeList_PythonScriptTree");
             _dock.Controls.Add(_panel);
             _dock.Hide();
             HostContext.Session.AddCustomizeDockPanel("生产线仿真", _dock);
@@ -41,16 +41,6 @@ namespace RobotUserControl.Tests
         public void Dispose() { _form.Dispose(); }
 
         private static ParameterWrapper Parameter { get { return HostContext.ParameterMedia.get_Parameter(Name); } }
-
-        private static object Field(object owner, string name)
-        {
-            return owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
-        }
-
-        private static void Raise(Control control, string method, EventArgs e)
-        {
-            typeof(Control).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { e });
-        }
 
         /// <summary>The host sends model node 7 with its scripts; gives the tree's root.</summary>
         private TreeListNode Update(string nodeName, params string[] scripts)
@@ -72,7 +62,7 @@ namespace RobotUserControl.Tests
         private void RightClick(TreeListNode node, string caption)
         {
             Raise(_tree, "OnMouseUp", new MouseEventArgs(MouseButtons.Right, 1, node.Bounds.X + 2, node.Bounds.Y + 2, 0));
-            PopupMenu menu = new[] { "popupMenu_New", "popupMenu_Edit" }.Select(f => (PopupMenu)Field(_panel, f)).Single(m => m.Visible);
+            PopupMenu menu = new[] { "popupMenu_New", "popupMenu_Edit" }.Select(f => Field<PopupMenu>(_panel, f)).Single(m => m.Visible);
             menu.Items.Cast<ToolStripItem>().Single(i => i.Text == caption).PerformClick();
         }
 

@@ -1,12 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using ManagedC_Wrapper;
 using ParameterUIBase;
 using Xunit;
+using static RobotUserControl.Tests.Private;
 
 namespace RobotUserControl.Tests
 {
@@ -32,12 +32,7 @@ namespace RobotUserControl.Tests
 
         private T Field<T>(string name)
         {
-            return (T)typeof(PositionerOperatorControl).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(_panel);
-        }
-
-        private static void Raise(Control control, string method, EventArgs e)
-        {
-            typeof(Control).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { e });
+            return Private.Field<T>(_panel, name);
         }
 
         /// <summary>The host raises these flags on the panel's parameter.</summary>

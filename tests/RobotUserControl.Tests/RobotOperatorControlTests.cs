@@ -1,13 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
 using ManagedC_Wrapper;
 using ParameterUIBase;
 using Xunit;
+using static RobotUserControl.Tests.Private;
 
 namespace RobotUserControl.Tests
 {
@@ -35,12 +35,7 @@ namespace RobotUserControl.Tests
 
         private T Get<T>(string field)
         {
-            return (T)typeof(RobotOperatorControl).GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(_panel);
-        }
-
-        private static void Raise(Control control, string method, EventArgs e)
-        {
-            typeof(Control).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { e });
+            return Private.Field<T>(_panel, field);
         }
 
         /// <summary>Types the text into the field and presses Enter there.</summary>

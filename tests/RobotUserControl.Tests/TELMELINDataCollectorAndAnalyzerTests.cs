@@ -9,6 +9,7 @@ using System.Windows.Forms;
 using ManagedC_Wrapper;
 using ParameterUIBase;
 using Xunit;
+using static RobotUserControl.Tests.Private;
 using ZedGraphControl = ZedGraph.ZedGraphControl;
 
 namespace RobotUserControl.Tests
@@ -26,7 +27,7 @@ namespace RobotUserControl.Tests
         {
             HostContext.Start();
             TELMELINDataCollectorAndAnalyzer panel = new TELMELINDataCollectorAndAnalyzer { Dock = DockStyle.Fill };
-            _graph = (ZedGraphControl)Field(panel, "pictureBoxGraph");
+            _graph = Field<ZedGraphControl>(panel, "pictureBoxGraph");
             _form.Controls.Add(panel);
             _form.Show();
         }
@@ -41,11 +42,6 @@ namespace RobotUserControl.Tests
             List<int> codes = HostContext.ParameterMedia.Commands.Select(c => c.Code).ToList();
             HostContext.ParameterMedia.Commands.Clear();
             return codes;
-        }
-
-        private static object Field(object owner, string name)
-        {
-            return owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
         }
 
         /// <summary>
@@ -108,7 +104,7 @@ namespace RobotUserControl.Tests
             ToolStripMenuItem entry = Entry("config");
             return Dialogs.Answer(() => entry.PerformClick(), form =>
             {
-                DataGridView grid = (DataGridView)Field(form, "gridControl1");
+                DataGridView grid = Field<DataGridView>(form, "gridControl1");
                 List<DataGridViewRow> rows = grid.Rows.Cast<DataGridViewRow>().ToList();
                 _listed = rows.Select(r => r.Cells[1].Value + "=" + r.Cells[3].Value).ToList();
                 foreach (DataGridViewRow row in rows.Where(r => keys.Contains(r.Cells[1].Value)))

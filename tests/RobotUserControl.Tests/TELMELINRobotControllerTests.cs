@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Diagnostics;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
@@ -50,7 +49,7 @@ namespace RobotUserControl.Tests
 
         private T Get<T>(string field)
         {
-            return (T)typeof(TELMELINRobotController).GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(_panel);
+            return Private.Field<T>(_panel, field);
         }
 
         private MemoEdit Messages { get { return Get<MemoEdit>("memoEdit_Message"); } }
