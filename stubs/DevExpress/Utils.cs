@@ -17,6 +17,7 @@ namespace DevExpress.Utils
     {
         public bool UseTextOptions { get; set; }
         public bool UseBackColor { get; set; }
+        public bool UseFont { get; set; }
     }
 
     public class TextOptions
@@ -24,10 +25,12 @@ namespace DevExpress.Utils
         public HorzAlignment HAlignment { get; set; }
     }
 
-    /// <summary>Colours and text alignment of a control or a layout item's caption.</summary>
+    /// <summary>Colours, font and text alignment of a control, a layout item's caption or a tree's rows.</summary>
     public class AppearanceObject
     {
         public Color BackColor { get; set; }
+        public Color BackColor2 { get; set; }
+        public Font Font { get; set; }
         public AppearanceOptions Options { get; } = new AppearanceOptions();
         public TextOptions TextOptions { get; } = new TextOptions();
     }

@@ -9,6 +9,7 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraTreeList.Nodes;
@@ -40,7 +41,7 @@ namespace DevExpress.XtraTreeList
         public event BaseContainerValidateEditorEventHandler ValidatingEditor;
 
         public TreeListAppearance Appearance { get; } = new TreeListAppearance();
-        public TreeListLookAndFeel LookAndFeel { get; } = new TreeListLookAndFeel();
+        public LookAndFeelOptions LookAndFeel { get; } = new LookAndFeelOptions();
         public TreeListOptionsBehavior OptionsBehavior { get; } = new TreeListOptionsBehavior();
         public TreeListOptionsMenu OptionsMenu { get; } = new TreeListOptionsMenu();
         public List<TreeListColumn> Columns { get; } = new List<TreeListColumn>();
@@ -135,25 +136,10 @@ namespace DevExpress.XtraTreeList
 
     public class TreeListAppearance
     {
-        public TreeListAppearanceObject FocusedCell { get; } = new TreeListAppearanceObject();
-        public TreeListAppearanceObject Row { get; } = new TreeListAppearanceObject();
+        public AppearanceObject FocusedCell { get; } = new AppearanceObject();
+        public AppearanceObject Row { get; } = new AppearanceObject();
     }
 
-    public class TreeListAppearanceObject
-    {
-        public Color BackColor { get; set; }
-        public Color BackColor2 { get; set; }
-        public Font Font { get; set; }
-        public TreeListAppearanceOptions Options { get; } = new TreeListAppearanceOptions();
-    }
-
-    public class TreeListAppearanceOptions
-    {
-        public bool UseBackColor { get; set; }
-        public bool UseFont { get; set; }
-    }
-
-    public class TreeListLookAndFeel { public bool UseDefaultLookAndFeel { get; set; } }
     public class TreeListOptionsBehavior { public bool ImmediateEditor { get; set; } }
     public class TreeListOptionsMenu { public bool EnableColumnMenu { get; set; } }
 }
