@@ -34,7 +34,6 @@ namespace RobotUserControl.Example
             // which each clears only for its own controller type, before the robot panel clears it.
             Control telmelinCollector = new TELMELINDataCollectorAndAnalyzer();
             Control hs3Collector = new HS3DataCollectorAndAnalyzer();
-            // Each panel's issue adds its line here.
             AddDockPanel("生产线仿真", "PLANT_MODEL_PROPERTY", new PlantModelProperty());
             AddPanel("ROBOT_OPERATOR_CONTROL", new RobotOperatorControl());
             AddPanel("POSITIONER_OPERATOR_CONTROL", new PositionerOperatorControl());
