@@ -110,10 +110,11 @@ namespace RobotUserControl
                     NodeId = ParameterValue.get_Int("NodeId");
                     String nodeName = ParameterValue.get_String("NodeName");
 
-                    // Rows are added to the bound DataTable without clearing it first, so it keeps
-                    // rows from earlier nodes while the tree nodes are cleared.
+                    // The bound DataTable is emptied with the tree nodes, so no rows of an earlier
+                    // node stay behind; it exists once the shown panel has loaded.
                     treeList_PythonScriptTree.ClearNodes();
                     SetModelPropertyPanelVisiblity(true);
+                    PythonScriptTree.Rows.Clear();
 
                     // The header row uses ID 1 with PARENTID 1, pointing at itself; the tree
                     // treats it as the root, and every other handler recognises the root by ID 1,
@@ -268,8 +269,8 @@ namespace RobotUserControl
                     }
                 }
 
-                // The rename is sent to the parameter layer on every validation, including when
-                // the name was just marked invalid or left unchanged.
+                // The rename is sent to the parameter layer only for a valid, changed name.
+                if (!e.Valid || editName == nodeName) { return; }
                 ParameterValue.set_Int("NodeId", NodeId);
                 ParameterValue.set_String("EditOldName", nodeName);
                 ParameterValue.set_String("EditNewName", editName);

@@ -90,6 +90,7 @@ namespace RobotUserControl.Tests
             root = Update("Other", "c");
             Assert.Equal("Other", root.Text);
             Assert.Equal(new[] { "2 c" }, Children(root));
+            Assert.Equal(2, _panel.PythonScriptTree.Rows.Count);
         }
 
         [Fact]
@@ -130,6 +131,9 @@ namespace RobotUserControl.Tests
 
             Assert.Equal(new[] { "The ScriptName cannot be same" }, Dialogs.Answer(() => Rename(root.Nodes[1], "a")));
             Assert.Equal(new[] { "2 a", "3 c" }, Children(root));
+            Rename(root.Nodes[1], "c");
+            Assert.Equal(new[] { "command 2" }, _log);
+            Assert.Equal("c", Parameter.get_String("EditNewName"));
 
             Rename(root, "Other");
             Assert.Equal("Plant", root.Text);
