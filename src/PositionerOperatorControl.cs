@@ -82,9 +82,9 @@ namespace RobotUserControl
                 if (ParameterValue.get_Boolean("InitPositionerNames"))//仅执行一次
                 {
                     ParameterValue.set_Boolean("InitPositionerNames", false);
-                    // The list is filled only when its item collection has no capacity yet, so a
-                    // repeated init request does not add the names twice.
-                    if (comboBoxEdit_Positioner.Properties.Items.Capacity == 0)//键值为空时
+                    // The list is filled only when it holds no items, so a repeated init request
+                    // does not add the names twice.
+                    if (comboBoxEdit_Positioner.Properties.Items.Count == 0)//键值为空时
                     {
                         // The names are added in the order the vector gives them.
                         List<string> initPositionerName = ParameterValue.get_StringVector("AllPositionerName");
@@ -187,7 +187,7 @@ namespace RobotUserControl
                         List<double> externalJoints = modifyParam.get_DoubleVector("CurExternalJoints");
                         for (int i = 0; i < externalJoints.Count; i++)
                         {
-                            double PI = 3.141592658;
+                            double PI = Math.PI;
                             // The node gives joint values in radians and the panel works in
                             // degrees. For example, 1.5708 becomes about 90.
                             externalJoints[i] = externalJoints[i] * 180.0 / PI;
@@ -319,10 +319,10 @@ namespace RobotUserControl
                 case 2:
                     labelControl_max1.Text = currentPositionermaxJointAngles[1].ToString();
                     labelControl_min1.Text = currentPositionerminJointAngles[1].ToString();
-                    // The cast truncates toward zero before scaling. For example, -90.7 becomes
-                    // -90, then -9000, so the slider range is always whole degrees.
-                    trackBarControl_trackBar1.Properties.Maximum = ((int)currentPositionermaxJointAngles[1]) * TrackBarEditValueMask;
-                    trackBarControl_trackBar1.Properties.Minimum = ((int)currentPositionerminJointAngles[1]) * TrackBarEditValueMask;
+                    // The limit is scaled before the cast. For example, -90.7 becomes -9070, so
+                    // the slider reaches the real limit.
+                    trackBarControl_trackBar1.Properties.Maximum = (int)(currentPositionermaxJointAngles[1] * TrackBarEditValueMask);
+                    trackBarControl_trackBar1.Properties.Minimum = (int)(currentPositionerminJointAngles[1] * TrackBarEditValueMask);
                     // Step sizes are in raw slider units, meaning hundredths of a degree.
                     trackBarControl_trackBar1.Properties.SmallChange = currentPositionerSmallSteps[1];
                     trackBarControl_trackBar1.Properties.LargeChange = currentPositionerLargeSteps[1];
@@ -334,10 +334,10 @@ namespace RobotUserControl
                     labelControl_min1.Text = currentPositionerminJointAngles[1].ToString();
                     labelControl_max2.Text = currentPositionermaxJointAngles[2].ToString();
                     labelControl_min2.Text = currentPositionerminJointAngles[2].ToString();
-                    trackBarControl_trackBar1.Properties.Maximum = ((int)currentPositionermaxJointAngles[1]) * TrackBarEditValueMask;
-                    trackBarControl_trackBar1.Properties.Minimum = ((int)currentPositionerminJointAngles[1]) * TrackBarEditValueMask;
-                    trackBarControl_trackBar2.Properties.Maximum = ((int)currentPositionermaxJointAngles[2]) * TrackBarEditValueMask;
-                    trackBarControl_trackBar2.Properties.Minimum = ((int)currentPositionerminJointAngles[2]) * TrackBarEditValueMask;
+                    trackBarControl_trackBar1.Properties.Maximum = (int)(currentPositionermaxJointAngles[1] * TrackBarEditValueMask);
+                    trackBarControl_trackBar1.Properties.Minimum = (int)(currentPositionerminJointAngles[1] * TrackBarEditValueMask);
+                    trackBarControl_trackBar2.Properties.Maximum = (int)(currentPositionermaxJointAngles[2] * TrackBarEditValueMask);
+                    trackBarControl_trackBar2.Properties.Minimum = (int)(currentPositionerminJointAngles[2] * TrackBarEditValueMask);
                     trackBarControl_trackBar1.Properties.SmallChange = currentPositionerSmallSteps[1];
                     trackBarControl_trackBar1.Properties.LargeChange = currentPositionerLargeSteps[1];
                     trackBarControl_trackBar2.Properties.SmallChange = currentPositionerSmallSteps[2];
@@ -605,10 +605,10 @@ namespace RobotUserControl
             labelControl_max2.Text = setMaxJointAngles[1].ToString();
             // The limits are scaled the same way as in SetInitBoundsAndStepOFTraceBars, so both
             // paths give the same slider range.
-            trackBarControl_trackBar1.Properties.Maximum = (int)(setMaxJointAngles[0]) * TrackBarEditValueMask;
-            trackBarControl_trackBar2.Properties.Maximum = (int)(setMaxJointAngles[1]) * TrackBarEditValueMask;
-            trackBarControl_trackBar1.Properties.Minimum = (int)(setMinJointAngles[0]) * TrackBarEditValueMask;
-            trackBarControl_trackBar2.Properties.Minimum = (int)(setMinJointAngles[1]) * TrackBarEditValueMask;
+            trackBarControl_trackBar1.Properties.Maximum = (int)(setMaxJointAngles[0] * TrackBarEditValueMask);
+            trackBarControl_trackBar2.Properties.Maximum = (int)(setMaxJointAngles[1] * TrackBarEditValueMask);
+            trackBarControl_trackBar1.Properties.Minimum = (int)(setMinJointAngles[0] * TrackBarEditValueMask);
+            trackBarControl_trackBar2.Properties.Minimum = (int)(setMinJointAngles[1] * TrackBarEditValueMask);
         }
         private void PositionerOperatorControl_Load(object sender, EventArgs e)
         {

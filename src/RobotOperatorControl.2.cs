@@ -64,7 +64,7 @@ namespace RobotUserControl
                             // have at least as many entries as axisPos.
                             if (axisType[i] == 1)
                             {
-                                double m_Pi = 3.141592658;
+                                double m_Pi = Math.PI;
                                 // A type 1 value of 1.5708 comes out near 90 degrees. This π value
                                 // must stay the same as the one in the PlantRobot branch so both
                                 // paths convert alike.
@@ -328,7 +328,7 @@ namespace RobotUserControl
                             axisAnglesAdded.Add(0);
                             for (int i = 0; i < axisAngles.Count; i++)
                             {
-                                double m_Pi = 3.141592658;
+                                double m_Pi = Math.PI;
                                 axisAngles[i] = axisAngles[i] * 180 / m_Pi;
                                 axisAnglesAdded.Add(axisAngles[i]);
                             }
@@ -680,21 +680,20 @@ namespace RobotUserControl
             labelControl_max4.Text = setMaxJointAngles[3].ToString();
             labelControl_max5.Text = setMaxJointAngles[4].ToString();
             labelControl_max6.Text = setMaxJointAngles[5].ToString();
-            // The cast binds before the multiply, so each limit is cut to whole degrees before
-            // scaling. For example, 170.9 becomes 170 and -170.9 becomes -170, so the track range
-            // can be narrower than the limits shown in the labels.
-            trackBarControl1.Properties.Maximum = (int)setMaxJointAngles[0] * TrackBarEditValueMask;
-            trackBarControl2.Properties.Maximum = (int)setMaxJointAngles[1] * TrackBarEditValueMask;
-            trackBarControl3.Properties.Maximum = (int)setMaxJointAngles[2] * TrackBarEditValueMask;
-            trackBarControl4.Properties.Maximum = (int)setMaxJointAngles[3] * TrackBarEditValueMask;
-            trackBarControl5.Properties.Maximum = (int)setMaxJointAngles[4] * TrackBarEditValueMask;
-            trackBarControl6.Properties.Maximum = (int)setMaxJointAngles[5] * TrackBarEditValueMask;
-            trackBarControl1.Properties.Minimum = (int)setMinJointAngles[0] * TrackBarEditValueMask;
-            trackBarControl2.Properties.Minimum = (int)setMinJointAngles[1] * TrackBarEditValueMask;
-            trackBarControl3.Properties.Minimum = (int)setMinJointAngles[2] * TrackBarEditValueMask;
-            trackBarControl4.Properties.Minimum = (int)setMinJointAngles[3] * TrackBarEditValueMask;
-            trackBarControl5.Properties.Minimum = (int)setMinJointAngles[4] * TrackBarEditValueMask;
-            trackBarControl6.Properties.Minimum = (int)setMinJointAngles[5] * TrackBarEditValueMask;
+            // Each limit is scaled before the cast, so 170.9 gives 17090 and the track range
+            // matches the limits shown in the labels.
+            trackBarControl1.Properties.Maximum = (int)(setMaxJointAngles[0] * TrackBarEditValueMask);
+            trackBarControl2.Properties.Maximum = (int)(setMaxJointAngles[1] * TrackBarEditValueMask);
+            trackBarControl3.Properties.Maximum = (int)(setMaxJointAngles[2] * TrackBarEditValueMask);
+            trackBarControl4.Properties.Maximum = (int)(setMaxJointAngles[3] * TrackBarEditValueMask);
+            trackBarControl5.Properties.Maximum = (int)(setMaxJointAngles[4] * TrackBarEditValueMask);
+            trackBarControl6.Properties.Maximum = (int)(setMaxJointAngles[5] * TrackBarEditValueMask);
+            trackBarControl1.Properties.Minimum = (int)(setMinJointAngles[0] * TrackBarEditValueMask);
+            trackBarControl2.Properties.Minimum = (int)(setMinJointAngles[1] * TrackBarEditValueMask);
+            trackBarControl3.Properties.Minimum = (int)(setMinJointAngles[2] * TrackBarEditValueMask);
+            trackBarControl4.Properties.Minimum = (int)(setMinJointAngles[3] * TrackBarEditValueMask);
+            trackBarControl5.Properties.Minimum = (int)(setMinJointAngles[4] * TrackBarEditValueMask);
+            trackBarControl6.Properties.Minimum = (int)(setMinJointAngles[5] * TrackBarEditValueMask);
         }
         #endregion
 

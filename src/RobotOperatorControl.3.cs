@@ -23,6 +23,8 @@ namespace RobotUserControl
                 mintheta.Add(0);
                 maxtheta.Add(0);
             }
+            for (int i = smallsteps.Count; i < 6; i++) { smallsteps.Add(0); }
+            for (int i = largesteps.Count; i < 6; i++) { largesteps.Add(0); }
             labelControl_min1.Text = mintheta[0].ToString();
             labelControl_min2.Text = mintheta[1].ToString();
             labelControl_min3.Text = mintheta[2].ToString();
@@ -36,21 +38,20 @@ namespace RobotUserControl
             labelControl_max5.Text = maxtheta[4].ToString();
             labelControl_max6.Text = maxtheta[5].ToString();
 
-            // The cast binds before the multiplication, so a limit of 170.7 is cut to 170 before
-            // scaling.
-            trackBarControl1.Properties.Maximum = (int)maxtheta[0] * TrackBarEditValueMask;
-            trackBarControl2.Properties.Maximum = (int)maxtheta[1] * TrackBarEditValueMask;
-            trackBarControl3.Properties.Maximum = (int)maxtheta[2] * TrackBarEditValueMask;
-            trackBarControl4.Properties.Maximum = (int)maxtheta[3] * TrackBarEditValueMask;
-            trackBarControl5.Properties.Maximum = (int)maxtheta[4] * TrackBarEditValueMask;
-            trackBarControl6.Properties.Maximum = (int)maxtheta[5] * TrackBarEditValueMask;
+            // The limit is scaled before the cast, so a limit of 170.7 gives 17070.
+            trackBarControl1.Properties.Maximum = (int)(maxtheta[0] * TrackBarEditValueMask);
+            trackBarControl2.Properties.Maximum = (int)(maxtheta[1] * TrackBarEditValueMask);
+            trackBarControl3.Properties.Maximum = (int)(maxtheta[2] * TrackBarEditValueMask);
+            trackBarControl4.Properties.Maximum = (int)(maxtheta[3] * TrackBarEditValueMask);
+            trackBarControl5.Properties.Maximum = (int)(maxtheta[4] * TrackBarEditValueMask);
+            trackBarControl6.Properties.Maximum = (int)(maxtheta[5] * TrackBarEditValueMask);
 
-            trackBarControl1.Properties.Minimum = (int)mintheta[0] * TrackBarEditValueMask;
-            trackBarControl2.Properties.Minimum = (int)mintheta[1] * TrackBarEditValueMask;
-            trackBarControl3.Properties.Minimum = (int)mintheta[2] * TrackBarEditValueMask;
-            trackBarControl4.Properties.Minimum = (int)mintheta[3] * TrackBarEditValueMask;
-            trackBarControl5.Properties.Minimum = (int)mintheta[4] * TrackBarEditValueMask;
-            trackBarControl6.Properties.Minimum = (int)mintheta[5] * TrackBarEditValueMask; 
+            trackBarControl1.Properties.Minimum = (int)(mintheta[0] * TrackBarEditValueMask);
+            trackBarControl2.Properties.Minimum = (int)(mintheta[1] * TrackBarEditValueMask);
+            trackBarControl3.Properties.Minimum = (int)(mintheta[2] * TrackBarEditValueMask);
+            trackBarControl4.Properties.Minimum = (int)(mintheta[3] * TrackBarEditValueMask);
+            trackBarControl5.Properties.Minimum = (int)(mintheta[4] * TrackBarEditValueMask);
+            trackBarControl6.Properties.Minimum = (int)(mintheta[5] * TrackBarEditValueMask); 
 
             trackBarControl1.Properties.SmallChange = smallsteps[0];
             trackBarControl2.Properties.SmallChange = smallsteps[1];
@@ -155,14 +156,14 @@ namespace RobotUserControl
         {
             if (e.KeyChar == (char)Keys.Enter)
             {
-                SetParaToCommand(); //parameterui update parameter in this method
+                if (!SetParaToCommand()) { return; } //parameterui update parameter in this method
                 myParameterMedia.Update_Command((int)COMMAND.ROBOT_RESETBASECOORD,ParameterName);
             }
         }
         private void textEdit_Base_Leave(object sender, EventArgs e)
         {
             // Runs on every focus loss, so the base frame is resent even when no value changed.
-            SetParaToCommand();
+            if (!SetParaToCommand()) { return; }
             myParameterMedia.Update_Command((int)COMMAND.ROBOT_RESETBASECOORD, ParameterName);
         }
         private void trackBarControl1_EditValueChanged(object sender, EventArgs e)
@@ -234,22 +235,22 @@ namespace RobotUserControl
         }
 
         /// <summary>
-        /// Empty fields only show a message and return, leaving both JointAngles and RobotBaseCoord
-        /// unchanged.
+        /// Empty fields only show a message and return false, leaving both JointAngles and
+        /// RobotBaseCoord unchanged.
         /// </summary>
-        private void SetParaToCommand()
+        private bool SetParaToCommand()
         {
             //基坐标系
             if (textEdit_Base_X.Text == "" || textEdit_Base_Y.Text == "" || textEdit_Base_Z.Text == "" || textEdit_Base_RX.Text == "" || textEdit_Base_RY.Text == "" || textEdit_Base_RZ.Text == "")
             {
                 MessageBox.Show("基坐标系参数不能为空!", "提示");
-                return;
+                return false;
             }
             //关节角度
             if (txt_Theta1.Text == "" || txt_Theta2.Text == "" || txt_Theta3.Text == "" || txt_Theta4.Text == "" || txt_Theta5.Text == "" || txt_Theta6.Text == "")
             {
                 MessageBox.Show("关节角度不能为空!", "提示");
-                return;
+                return false;
             }
             //临时赋值,目的是重置机器人基坐标系或者关节角时，机器人平滑运动到设定的值
             List<double> theta = new List<double>();
@@ -271,6 +272,7 @@ namespace RobotUserControl
             robotbasecoord.Add(Convert.ToDouble(textEdit_Base_RZ.EditValue.ToString()));
             ParameterValue.set_DoubleVector("JointAngles", theta);
             ParameterValue.set_DoubleVector("RobotBaseCoord", robotbasecoord);
+            return true;
         }
 
         private void timer1_Tick(object sender, EventArgs e)
@@ -302,7 +304,7 @@ namespace RobotUserControl
                     // moves down one index.
                     if (RealJointAngles_Type[i] == (int)RotaryORLinear.SPIN)
                     {
-                        double Pi = 3.141592658;
+                        double Pi = Math.PI;
                         // Rotary axes arrive in radians and are shown in degrees, so 1.5708
                         // becomes about 90.
                         RealJointAngles[i] = RealJointAngles[i] * 180 / Pi;

@@ -269,7 +269,7 @@ namespace RobotUserControl
                 // update. If the action throws, the flag is already cleared and will not be
                 // retried.
                 ParameterValue.set_Boolean("InitRobotNames", false);
-                if (comboBoxEdit_Robot.Properties.Items.Capacity == 0)
+                if (comboBoxEdit_Robot.Properties.Items.Count == 0)
                 {
                     List<string> robotNames = ParameterValue.get_StringVector("AllRobotName");
                     comboBoxEdit_Robot.Properties.Items.Clear();

@@ -18,16 +18,8 @@ namespace DevExpress.XtraEditors.Repository
     /// <summary>A list of an editor's items that tells its editor when it changes.</summary>
     public class ItemCollection<T> : Collection<T>
     {
-        private readonly List<T> _items;
-
-        public ItemCollection() : this(new List<T>()) { }
-        private ItemCollection(List<T> items) : base(items) { _items = items; }
-
         /// <summary>Raised after each change.</summary>
         public event EventHandler Changed;
-
-        /// <summary>How many items the list has room for: 0 until the first is added.</summary>
-        public int Capacity { get { return _items.Capacity; } }
 
         public void AddRange(T[] items)
         {

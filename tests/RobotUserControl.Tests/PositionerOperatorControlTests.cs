@@ -126,7 +126,7 @@ namespace RobotUserControl.Tests
             Parameter.set_IntVector("LargeSteps", new List<int> { 0, 50 });
             Parameter.set_DoubleVector("JointAngles", new List<double> { 0, 45.5 });
             Update("IsUpdateLimitInfo", "IsCurPositionerPosChanged");
-            Assert.Equal(new object[] { -9000, 9000, 5, 50, "-90.7", 4550.0, "45.50" }, new object[] { slider1.Properties.Minimum,
+            Assert.Equal(new object[] { -9070, 9000, 5, 50, "-90.7", 4550.0, "45.50" }, new object[] { slider1.Properties.Minimum,
                 slider1.Properties.Maximum, slider1.SmallChange, slider1.LargeChange, Field<LabelControl>("labelControl_min1").Text,
                 slider1.EditValue, Field<TextEdit>("textEdit_Theta1").Text });
             Assert.False(slider2.Visible);

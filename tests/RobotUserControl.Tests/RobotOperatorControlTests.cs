@@ -138,7 +138,7 @@ namespace RobotUserControl.Tests
             Assert.Equal(new[] { "-170.9", "-90", "-80", "0", "0", "0" }, Texts("labelControl_min{0}"));
             Assert.Equal(new[] { "170.9", "90", "80", "0", "0", "0" }, Texts("labelControl_max{0}"));
             TrackBarControl bar1 = Get<TrackBarControl>("trackBarControl1");
-            Assert.Equal(new[] { -17000, 17000, 1, 10 }, new[] { bar1.Minimum, bar1.Maximum, bar1.SmallChange, bar1.LargeChange });
+            Assert.Equal(new[] { -17090, 17090, 1, 10 }, new[] { bar1.Minimum, bar1.Maximum, bar1.SmallChange, bar1.LargeChange });
             Assert.Equal(60, Get<TrackBarControl>("trackBarControl6").LargeChange);
             Assert.Equal(new[] { "45.50", "-30.00", "0.00", "0.00", "0.00", "0.00" }, Texts("txt_Theta{0}"));
             Assert.Equal(4550, Get<TrackBarControl>("trackBarControl1").Value);
@@ -156,6 +156,9 @@ namespace RobotUserControl.Tests
             Update("JointNUM", 6, "EularAngleType", "Extrinsic_ZYX");
             Assert.True(Get<Control>("txt_Theta6").Visible);
             Assert.Equal("RX", Get<LayoutControlItem>("layoutControlItem_TCP_RZ").Text);
+
+            Update("IsUpdateLimitInfo", true, "SmallSteps", new[] { 2, 3, 4 }, "LargeSteps", new[] { 20, 30, 40 });
+            Assert.Equal(new[] { 2, 20 }, new[] { bar1.SmallChange, bar1.LargeChange });
         }
 
         [Fact]
@@ -229,7 +232,7 @@ namespace RobotUserControl.Tests
             y.Text = "";
             Get<TextEdit>("txt_Theta2").Text = "13";
             Assert.Equal(new[] { "基坐标系参数不能为空!" }, Dialogs.Answer(() => Raise(y, "OnLeave", EventArgs.Empty)));
-            Assert.Equal(new[] { "command 101", "command 101" }, _log);
+            Assert.Equal(new[] { "command 101" }, _log);
             Assert.Equal(new[] { 0, 0, 12.0, 0, 0, 0, 0 }, P.get_DoubleVector("JointAngles"));
             Assert.Equal(new[] { 0, 0, 500.0, 0, 0, 0 }, P.get_DoubleVector("RobotBaseCoord"));
 
@@ -237,6 +240,7 @@ namespace RobotUserControl.Tests
             Get<TextEdit>("txt_Theta6").Text = "";
             Assert.Equal(new[] { "关节角度不能为空!" }, Dialogs.Answer(() => Enter("textEdit_Base_X", "7")));
             Assert.Equal(new[] { 0, 0, 500.0, 0, 0, 0 }, P.get_DoubleVector("RobotBaseCoord"));
+            Assert.Equal(new[] { "command 101" }, _log);
         }
 
         [Fact]
