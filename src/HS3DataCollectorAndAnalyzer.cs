@@ -254,10 +254,10 @@ namespace RobotUserControl
             }            
             for (int i=0; i<hDataCollector.WholeXlist.Count();i++)
             {   
-                // AddNum counts how many times a curve was found at the full real-time length
-                // across redraws, and XScaleFormatEvent adds it to tick labels; only the
+                // AddNum counts how many times the first curve was found at the full real-time
+                // length across redraws, and XScaleFormatEvent adds it to tick labels; only the
                 // clear-view action resets it to zero.
-                if (hDataCollector.WholeXlist[i].Count() == hDataCollector.m_nRealTimeLength )
+                if (i == 0 && hDataCollector.WholeXlist[i].Count() == hDataCollector.m_nRealTimeLength )
                 {                    
                     AddNum ++;
                 }
@@ -333,6 +333,7 @@ namespace RobotUserControl
                 if (!ParameterValue.get_Boolean("IsConnect"))
                 {
                     MessageBox.Show("请先连接控制器");
+                    dc.Dispose();
                     return;
                 }
                 // listActivatedKey is rebuilt from bItemActivity after the dialog. The context
@@ -376,6 +377,7 @@ namespace RobotUserControl
                 ParameterValue.set_StringVector("listCollectKey", hDataCollector.listActivatedKey);
                 myParameterMedia.Update_Command((int)EnumFromParameter.COLLECT_CONFIG, ParameterName);
             }                         
+            dc.Dispose();
         }
         /// <summary>
         /// The X-label offset is reset together with the data so that the axis numbering starts
@@ -477,6 +479,8 @@ namespace RobotUserControl
                 g.DrawLine(p, (float)e.X, chartRect.Top, (float)e.X, chartRect.Bottom);
                 g.DrawLine(p, chartRect.Left, (float)e.Y, chartRect.Right, (float)e.Y);
             }
+            p.Dispose();
+            g.Dispose();
 
         }
 

@@ -335,10 +335,10 @@ namespace RobotUserControl
                     hDataCollector.WholeXlist[i], hDataCollector.ListColor[i],
                     hDataCollector.ListSymbolType[i]);
 
-                    // Counts each redraw in which a curve is at the live window length.
+                    // Counts each redraw in which the first curve is at the live window length.
                     // XScaleFormatEvent adds this count to the X labels, and only the clear-view
                     // handler resets it.
-                    if (hDataCollector.WholeXlist[i].Count() == hDataCollector.m_nRealTimeLength)
+                    if (i == 0 && hDataCollector.WholeXlist[i].Count() == hDataCollector.m_nRealTimeLength)
                     {
                         AddNum++;
                     }
@@ -464,6 +464,7 @@ namespace RobotUserControl
                 ParameterValue.set_StringVector("listCollectKey", hDataCollector.listActivatedKey);
                 this.myParameterMedia.Update_Command((int)RobotControllerEnum.COMMAND_SET_RECORD_KEY, ParameterName);
             }
+            dlg.Dispose();
         }
         private void simpleButton_CleanAllData_Click(object sender, EventArgs e)
         {
@@ -742,6 +743,8 @@ namespace RobotUserControl
                 g.DrawLine(pen, e.X, rect.Top, e.X, rect.Bottom);
                 g.DrawLine(pen, rect.Left, e.Y, rect.Right, e.Y);
             }
+            pen.Dispose();
+            g.Dispose();
         }
         #endregion
 

@@ -184,6 +184,8 @@ namespace RobotUserControl.Tests
         [Fact]
         public void MenuChannelTogglesRedrawAndClearViewEmptiesTheGraph()
         {
+            HS3DataCollectorAndAnalyzer panel = (HS3DataCollectorAndAnalyzer)_graph.Parent;
+            Field<DataCollectorUtility>(panel, "hDataCollector").m_nRealTimeLength = 1;
             Configure(true, "A1.pfb", "A2.pfb");
             Update("StartDrawWave");
             Data(1, 10);
@@ -195,6 +197,7 @@ namespace RobotUserControl.Tests
             Click("A1位置值");
             Click("A2位置值");
             Assert.Equal(new[] { "A1位置值 0 1" }, Curves());
+            Assert.Equal("4", panel.XScaleFormatEvent(_graph.GraphPane, _graph.GraphPane.XAxis, 1, 0));
 
             Click("清除视图");
             Assert.Empty(Curves());

@@ -199,6 +199,17 @@ namespace RobotUserControl.Tests
         }
 
         [Fact]
+        public void FullWindow_XLabelsMoveOnceARedrawHoweverManyCurvesAreDrawn()
+        {
+            TELMELINDataCollectorAndAnalyzer panel = (TELMELINDataCollectorAndAnalyzer)_graph.Parent;
+            Field<DataCollectorUtility>(panel, "hDataCollector").m_nRealTimeLength = 2;
+            Record("A1.PFB", "A2.PFB");
+            Entry("A1.PFB").PerformClick();
+            Entry("A2.PFB").PerformClick();
+            Assert.Equal("3", panel.XScaleFormatEvent(_graph.GraphPane, _graph.GraphPane.XAxis, 1, 0));
+        }
+
+        [Fact]
         public void ErrMsg_ShowsEachMessageOnceAndIsReset()
         {
             string[] messages = { "请先连接控制器！", "解析REC文件出错！", "导出REC文件出错！" };
