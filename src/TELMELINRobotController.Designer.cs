@@ -25,6 +25,7 @@ namespace RobotUserControl
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             this.repositoryItemComboBox1 = new DevExpress.XtraEditors.Repository.RepositoryItemComboBox();
             this.layoutControl_DeviceConnection = new DevExpress.XtraLayout.LayoutControl();
             this.simpleButton_IO_Manage = new DevExpress.XtraEditors.SimpleButton();
@@ -80,7 +81,7 @@ namespace RobotUserControl
             this.layoutControlItem_EnableState1 = new DevExpress.XtraLayout.LayoutControlItem();
             this.layoutControlGroup_Message = new DevExpress.XtraLayout.LayoutControlGroup();
             this.layoutControlItem_Message = new DevExpress.XtraLayout.LayoutControlItem();
-            this.timer1 = new System.Windows.Forms.Timer();
+            this.timer1 = new System.Windows.Forms.Timer(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemComboBox1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControl_DeviceConnection)).BeginInit();
             this.layoutControl_DeviceConnection.SuspendLayout();
