@@ -324,7 +324,9 @@ namespace RobotUserControl
         {
             DataCollectorConfig dc =new DataCollectorConfig();
             dc.hDataCollector = hDataCollector;
-            if (dc.ShowDialog() == DialogResult.OK)
+            DialogResult result = dc.ShowDialog();
+            dc.Dispose();
+            if (result == DialogResult.OK)
             {
                 // The command is sent before the connection check, so the configuration is pushed
                 // even when the controller is not connected. Only the active-key refresh and the
@@ -333,7 +335,6 @@ namespace RobotUserControl
                 if (!ParameterValue.get_Boolean("IsConnect"))
                 {
                     MessageBox.Show("请先连接控制器");
-                    dc.Dispose();
                     return;
                 }
                 // listActivatedKey is rebuilt from bItemActivity after the dialog. The context
@@ -377,7 +378,6 @@ namespace RobotUserControl
                 ParameterValue.set_StringVector("listCollectKey", hDataCollector.listActivatedKey);
                 myParameterMedia.Update_Command((int)EnumFromParameter.COLLECT_CONFIG, ParameterName);
             }                         
-            dc.Dispose();
         }
         /// <summary>
         /// The X-label offset is reset together with the data so that the axis numbering starts
