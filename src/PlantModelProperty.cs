@@ -274,7 +274,7 @@ namespace RobotUserControl
                 ParameterValue.set_Int("NodeId", NodeId);
                 ParameterValue.set_String("EditOldName", nodeName);
                 ParameterValue.set_String("EditNewName", editName);
-                myParameterMedia.Update_Command(2, ParameterName);
+                myParameterMedia.Update_Command((int)PlantModelEnum.PLANT_MODEL_EDIT_SCRIPTNAME, ParameterName);
             }
         }
 
@@ -297,7 +297,7 @@ namespace RobotUserControl
 
                 ParameterValue.set_Int("NodeId", NodeId);
                 ParameterValue.set_String("EditScriptName", scriptName);
-                myParameterMedia.Update_Command(3, ParameterName);
+                myParameterMedia.Update_Command((int)PlantModelEnum.PLANT_MODEL_OPEN_SCRIPTEDITOR, ParameterName);
             }
         }
 
@@ -376,7 +376,7 @@ namespace RobotUserControl
 
             ParameterValue.set_Int("NodeId", NodeId);
             ParameterValue.set_String("NewScriptName", newScriptName);
-            myParameterMedia.Update_Command(0, ParameterName);
+            myParameterMedia.Update_Command((int)PlantModelEnum.PLANT_MODEL_NEW_SCRIPTNAME, ParameterName);
         }
 
         private void barButtonItem_DeleteScript_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -389,7 +389,7 @@ namespace RobotUserControl
 
             ParameterValue.set_Int("NodeId", NodeId);
             ParameterValue.set_String("DeleteScriptName", scriptName);
-            myParameterMedia.Update_Command(1, ParameterName);
+            myParameterMedia.Update_Command((int)PlantModelEnum.PLANT_MODEL_DELETE_SCRIPTNAME, ParameterName);
         }
         #endregion
 

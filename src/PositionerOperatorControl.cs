@@ -428,8 +428,7 @@ namespace RobotUserControl
         }
         private void textEdit_Base_X_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // Key 13 is Enter.
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 SetParaToCommand();
                 myParameterMedia.Update_Command((int)PositionerManagerEnum.POSITIONER_CONTROL_MOVE_POSITIONERMODEL, ParameterName);
@@ -437,7 +436,7 @@ namespace RobotUserControl
         }
         private void textEdit_Base_Y_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 SetParaToCommand();
                 myParameterMedia.Update_Command((int)PositionerManagerEnum.POSITIONER_CONTROL_MOVE_POSITIONERMODEL, ParameterName);
@@ -445,7 +444,7 @@ namespace RobotUserControl
         }
         private void textEdit_Base_Z_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 SetParaToCommand();
                 myParameterMedia.Update_Command((int)PositionerManagerEnum.POSITIONER_CONTROL_MOVE_POSITIONERMODEL, ParameterName);
@@ -453,7 +452,7 @@ namespace RobotUserControl
         }
         private void textEdit_Base_RZ_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 SetParaToCommand();
                 myParameterMedia.Update_Command((int)PositionerManagerEnum.POSITIONER_CONTROL_MOVE_POSITIONERMODEL, ParameterName);
@@ -461,7 +460,7 @@ namespace RobotUserControl
         }
         private void textEdit_Base_RY_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 SetParaToCommand();
                 myParameterMedia.Update_Command((int)PositionerManagerEnum.POSITIONER_CONTROL_MOVE_POSITIONERMODEL, ParameterName);
@@ -469,7 +468,7 @@ namespace RobotUserControl
         }
         private void textEdit_Base_RZZ_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 SetParaToCommand();
                 myParameterMedia.Update_Command((int)PositionerManagerEnum.POSITIONER_CONTROL_MOVE_POSITIONERMODEL, ParameterName);
@@ -512,7 +511,7 @@ namespace RobotUserControl
 
         private void textEdit_Theta1_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 if (!UpdateControlFlag)
                 {
@@ -544,7 +543,7 @@ namespace RobotUserControl
         }
         private void textEdit_Theta2_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 if (!UpdateControlFlag)
                 {

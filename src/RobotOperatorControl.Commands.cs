@@ -3,6 +3,7 @@ using System;
 using System.Windows.Forms;
 using ManagedC_Wrapper;
 using System.Collections.Generic;
+using RobotAlgorithm;
 
 namespace RobotUserControl
 {
@@ -58,20 +59,20 @@ namespace RobotUserControl
                         axisAngles.Add(0);
                         for (int i = 0; i < axisPos.Count; i++)
                         {
-                            // Type 1 values are converted from radians to degrees and type 2
-                            // values are copied unchanged. Any other type is skipped, so
+                            // SPIN (rotary) values are converted from radians to degrees and ABS
+                            // (linear) values are copied unchanged. Any other type is skipped, so
                             // JointAngles can end up shorter than RobotRealAxis. axisType must
                             // have at least as many entries as axisPos.
-                            if (axisType[i] == 1)
+                            if (axisType[i] == (int)RotaryORLinear.SPIN)
                             {
                                 double m_Pi = Math.PI;
-                                // A type 1 value of 1.5708 comes out near 90 degrees. This π value
+                                // A SPIN value of 1.5708 comes out near 90 degrees. This π value
                                 // must stay the same as the one in the PlantRobot branch so both
                                 // paths convert alike.
                                 axisPos[i] = axisPos[i] * 180 / m_Pi;
                                 axisAngles.Add(axisPos[i]);
                             }
-                            if (axisType[i] == 2)
+                            if (axisType[i] == (int)RotaryORLinear.ABS)
                             {
                                 axisAngles.Add(axisPos[i]);
                             }
@@ -88,7 +89,7 @@ namespace RobotUserControl
                         // it is true, so the flag tells whether a request came from a node change
                         // or from the panel.
                         ParameterValue.set_Boolean("isDataNodeChangedEvent", true); //改变控制标志
-                        this.myParameterMedia.Update_Command(15, ParameterName);
+                        this.myParameterMedia.Update_Command((int)RobotManagerEnum.ROBOT_CONTROL_JOINT_CHANGE, ParameterName);
                     }
 
                     if (parameter.get_Boolean("IsUpdateRobotPosition"))
@@ -140,7 +141,7 @@ namespace RobotUserControl
                     if (parameter.get_Boolean("IsRobotNodeChanged"))
                     {
                         parameter.set_Boolean("IsRobotNodeChanged", false);
-                        this.myParameterMedia.Update_Command(16, ParameterName);
+                        this.myParameterMedia.Update_Command((int)RobotManagerEnum.ROBOT_CONTROL_ROBOT_NODE_CHANGE, ParameterName);
                         // If the old name is not in the list, Remove does nothing. AddRange does
                         // not check for an entry that is already there, so the list can hold the
                         // same name twice.
@@ -223,7 +224,7 @@ namespace RobotUserControl
                         }
                         ParameterValue.set_String("RobotName", parameter.get_String("RobotName"));//传入当前的机器人给so
                         comboBoxEdit_Robot.SelectedItem = ParameterValue.get_String("RobotName");
-                        this.myParameterMedia.Update_Command(16, ParameterName);
+                        this.myParameterMedia.Update_Command((int)RobotManagerEnum.ROBOT_CONTROL_ROBOT_NODE_CHANGE, ParameterName);
                     }
                 }
                 //机器人组,备用
@@ -240,7 +241,7 @@ namespace RobotUserControl
                     ParameterValue.set_String("DataNodeChangeWorkToolName", workToolName);
                     String robotName = parameter.get_String("RobotNameOfDataNodeChangeWorkTool");
                     ParameterValue.set_String("RobotNameOfDataNodeChangeWorkTool", robotName);
-                    this.myParameterMedia.Update_Command(17, ParameterName);
+                    this.myParameterMedia.Update_Command((int)RobotManagerEnum.ROBOT_CONTROL_WORKTOOL_NODE_CHANGE, ParameterName);
                 }
                 //工件坐标系
                 else if (dataNode.GetType() == "WorkpieceCS")
@@ -264,7 +265,7 @@ namespace RobotUserControl
                     {
                         // AllWorkpieceCSName is read from ParameterValue only after command 18 has
                         // been sent. Keep this order.
-                        this.myParameterMedia.Update_Command(18, ParameterName);
+                        this.myParameterMedia.Update_Command((int)RobotManagerEnum.ROBOT_CONTROL_WORKPIECECS_NODE_CHANGE, ParameterName);
                         //当前机器人的所有工件坐标系名称是哪些？
                         this.comboBoxEdit_ToolCoord.Properties.Items.Clear();
                         // Base is always added first, so index 0 in the rebuilt list is always
@@ -287,7 +288,7 @@ namespace RobotUserControl
                         // The new planned robot's name is stored as RobotName before command 38 so
                         // the command applies to that robot.
                         ParameterValue.set_String("RobotName", dataNode.GetName());
-                        this.myParameterMedia.Update_Command(38, ParameterName);
+                        this.myParameterMedia.Update_Command((int)RobotManagerEnum.PLANT_ROBOT_CONTROL_NODE_CHANGE, ParameterName);
                     }
                     if (parameter.get_Boolean("IsPlantRobotBaseCSChanged"))
                     {
@@ -334,7 +335,7 @@ namespace RobotUserControl
                             }
                             ParameterValue.set_DoubleVector("JointAngles", axisAnglesAdded); //将机器人各关节角位置写入 ParameterValue JointAngles
                         }
-                        this.myParameterMedia.Update_Command(37, ParameterName);
+                        this.myParameterMedia.Update_Command((int)RobotManagerEnum.PLANT_ROBOT_CONTROL_MOVE_ROBOTMODEL, ParameterName);
                     }
                 }
                 //末端执行器
@@ -345,7 +346,7 @@ namespace RobotUserControl
                         parameter.set_Boolean("IsAddEndEffectorNode", false);
                         String workToolName = parameter.get_String("DataNodeChangeEndEffectorName");
                         ParameterValue.set_String("DataNodeChangeWorkToolName", workToolName);
-                        this.myParameterMedia.Update_Command(23, ParameterName);
+                        this.myParameterMedia.Update_Command((int)RobotManagerEnum.ROBOT_CONTROL_ENDEFFECTOR_NODE_CHANGE, ParameterName);
                     }
                 }
             }
@@ -599,7 +600,7 @@ namespace RobotUserControl
                 ParameterValue.set_String("WorkpieceCSName", currWorkCS);//当前工件坐标系--for so
                 // False marks this as a panel request and not a node-driven one.
                 ParameterValue.set_Boolean("isDataNodeChangedEvent", false); //改变控制标志
-                this.myParameterMedia.Update_Command(15, ParameterName);
+                this.myParameterMedia.Update_Command((int)RobotManagerEnum.ROBOT_CONTROL_JOINT_CHANGE, ParameterName);
             }
         }
 
@@ -645,7 +646,7 @@ namespace RobotUserControl
                 String currWorkCS = this.comboBoxEdit_ToolCoord.EditValue.ToString(); //当前工件坐标系--for so
                 ParameterValue.set_String("WorkpieceCSName", currWorkCS);//当前工件坐标系--for so
                 ParameterValue.set_Boolean("isDataNodeChangedEvent", false); //改变控制标志
-                this.myParameterMedia.Update_Command(15, ParameterName);
+                this.myParameterMedia.Update_Command((int)RobotManagerEnum.ROBOT_CONTROL_JOINT_CHANGE, ParameterName);
             }
         }
         #region 运动到零点
@@ -658,7 +659,7 @@ namespace RobotUserControl
             ParameterValue.set_String("RobotName", this.comboBoxEdit_Robot.EditValue.ToString());//传入当前的机器人给so
             String currWorkCS = this.comboBoxEdit_ToolCoord.EditValue.ToString(); //当前工件坐标系--for so
             ParameterValue.set_String("WorkpieceCSName", currWorkCS);//当前工件坐标系--for so
-            this.myParameterMedia.Update_Command(14, ParameterName);
+            this.myParameterMedia.Update_Command((int)RobotManagerEnum.ROBOT_CONTROL_HOME, ParameterName);
         }
         #endregion
 
@@ -713,7 +714,7 @@ namespace RobotUserControl
             {
                 SetOperationControlBarsEnablility(false);
             }
-            this.myParameterMedia.Update_Command(16, ParameterName);
+            this.myParameterMedia.Update_Command((int)RobotManagerEnum.ROBOT_CONTROL_ROBOT_NODE_CHANGE, ParameterName);
         }
         #endregion
 

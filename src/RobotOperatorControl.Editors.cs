@@ -115,12 +115,12 @@ namespace RobotUserControl
             txt_Theta4.EditValue = theta[4];
             txt_Theta5.EditValue = theta[5];
             txt_Theta6.EditValue = theta[6];
-            trackBarControl1.EditValue = theta[1]*100.0;
-            trackBarControl2.EditValue = theta[2] * 100.0;
-            trackBarControl3.EditValue = theta[3] * 100.0;
-            trackBarControl4.EditValue = theta[4] * 100.0;
-            trackBarControl5.EditValue = theta[5] * 100.0;
-            trackBarControl6.EditValue = theta[6] * 100.0;
+            trackBarControl1.EditValue = theta[1] * TrackBarEditValueMask;
+            trackBarControl2.EditValue = theta[2] * TrackBarEditValueMask;
+            trackBarControl3.EditValue = theta[3] * TrackBarEditValueMask;
+            trackBarControl4.EditValue = theta[4] * TrackBarEditValueMask;
+            trackBarControl5.EditValue = theta[5] * TrackBarEditValueMask;
+            trackBarControl6.EditValue = theta[6] * TrackBarEditValueMask;
             UpdateControlFlag = false;
         }
 

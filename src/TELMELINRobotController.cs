@@ -231,7 +231,7 @@ namespace RobotUserControl
                     {
                         node_parameter.set_Boolean("IsDisconnectController", false);
                         this.Cursor = Cursors.WaitCursor;
-                        myParameterMedia.Update_Command(8, ParameterName);
+                        myParameterMedia.Update_Command((int)RobotControllerEnum.COMMAND_CONTROLLER_DISCONNECT, ParameterName);
                     }
                     if (node_parameter.get_Boolean("IsPassSimPathPointData"))
                     {
@@ -239,23 +239,23 @@ namespace RobotUserControl
                         // The path has to be copied into this panel's parameter before command 17
                         // is sent, because the command itself carries only the parameter name.
                         ParameterValue.set_String("SimFilePath", node_parameter.get_String("SimFilePath"));
-                        myParameterMedia.Update_Command(17, ParameterName);
+                        myParameterMedia.Update_Command((int)RobotControllerEnum.COMMAND_CONTROLLER_LOAD_CONTROLLERPROGRAM, ParameterName);
                     }
 
                     if (node_parameter.get_Boolean("IsControllerProgramStart"))
                     {
                         node_parameter.set_Boolean("IsControllerProgramStart", false);
-                        myParameterMedia.Update_Command(18, ParameterName);
+                        myParameterMedia.Update_Command((int)RobotControllerEnum.COMMAND_CONTROLLER_CONTROLLERPROGRAM_START, ParameterName);
                     }
                     if (node_parameter.get_Boolean("IsControllerProgramPause"))
                     {
                         node_parameter.set_Boolean("IsControllerProgramPause", false);
-                        myParameterMedia.Update_Command(19, ParameterName);
+                        myParameterMedia.Update_Command((int)RobotControllerEnum.COMMAND_CONTROLLER_CONTROLLERPROGRAM_PAUSE, ParameterName);
                     }
                     if (node_parameter.get_Boolean("IsControllerProgramStop"))
                     {
                         node_parameter.set_Boolean("IsControllerProgramStop", false);
-                        myParameterMedia.Update_Command(20, ParameterName);
+                        myParameterMedia.Update_Command((int)RobotControllerEnum.COMMAND_CONTROLLER_CONTROLLERPROGRAM_STOP, ParameterName);
                     }
                     if (node_parameter.get_Boolean("SimPlayControlStart"))
                     {
@@ -277,7 +277,7 @@ namespace RobotUserControl
                         // the values from this request.
                         ParameterValue.set_Boolean("IsSetIOVoutState", node_parameter.get_Boolean("IsSetIOVoutState"));
                         ParameterValue.set_Boolean("IsSetIOVinState", node_parameter.get_Boolean("IsSetIOVinState"));
-                        myParameterMedia.Update_Command(23, ParameterName);
+                        myParameterMedia.Update_Command((int)RobotControllerEnum.COMMAND_CONTROLLER_SENDIOSTATETOIPC, ParameterName);
                     }
                     if (node_parameter.get_Boolean("IsSetIOValue"))
                     {
@@ -285,22 +285,22 @@ namespace RobotUserControl
                         // Both I/O value flags are copied before command 22 for the same reason.
                         ParameterValue.set_Boolean("IsSetIOVoutValue", node_parameter.get_Boolean("IsSetIOVoutValue"));
                         ParameterValue.set_Boolean("IsSetIOVinValue", node_parameter.get_Boolean("IsSetIOVinValue"));
-                        myParameterMedia.Update_Command(22, ParameterName);
+                        myParameterMedia.Update_Command((int)RobotControllerEnum.COMMAND_CONTROLLER_SENDIOVALUETOIPC, ParameterName);
                     }
                     if (node_parameter.get_Boolean("IsSetFrameToIPC"))
                     {
                         node_parameter.set_Boolean("IsSetFrameToIPC", false);
-                        myParameterMedia.Update_Command(24, ParameterName);
+                        myParameterMedia.Update_Command((int)RobotControllerEnum.COMMAND_CONTROLLER_SENDFRAMETOIPC, ParameterName);
                     }
                     if (node_parameter.get_Boolean("IsReSetFrameToIPC"))
                     {
                         node_parameter.set_Boolean("IsReSetFrameToIPC", false);
-                        myParameterMedia.Update_Command(24, ParameterName);
+                        myParameterMedia.Update_Command((int)RobotControllerEnum.COMMAND_CONTROLLER_SENDFRAMETOIPC, ParameterName);
                     }
                     if (node_parameter.get_Boolean("IsReSetIO"))
                     {
                         node_parameter.set_Boolean("IsReSetIO", false);
-                        myParameterMedia.Update_Command(25, ParameterName);
+                        myParameterMedia.Update_Command((int)RobotControllerEnum.COMMAND_CONTROLLER_RESENDIOSTATETOIPC, ParameterName);
                     }
                     if (node_parameter.get_Boolean("UpdateCodeEditMsg"))
                     {
@@ -319,7 +319,7 @@ namespace RobotUserControl
         /// <param name="e">事件参数</param>
         private void simpleButton_ScanDevice_Click(object sender, EventArgs e)
         {
-            myParameterMedia.Update_Command(6, ParameterName);
+            myParameterMedia.Update_Command((int)RobotControllerEnum.COMMAND_CONTROLLER_SCANDEVICE, ParameterName);
         }
 
         /// <summary>
@@ -329,7 +329,7 @@ namespace RobotUserControl
         /// <param name="e">事件参数</param>
         private void simpleButton_ConnectDevice_Click(object sender, EventArgs e)
         {
-            myParameterMedia.Update_Command(7, ParameterName);
+            myParameterMedia.Update_Command((int)RobotControllerEnum.COMMAND_CONTROLLER_CONNECTDEVICE, ParameterName);
         }
 
         /// <summary>
@@ -342,7 +342,7 @@ namespace RobotUserControl
             // The wait cursor stays until the controller sets UpdateCursorState, which the
             // OnUpdateUI handler picks up.
             this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
-            myParameterMedia.Update_Command(8, ParameterName);
+            myParameterMedia.Update_Command((int)RobotControllerEnum.COMMAND_CONTROLLER_DISCONNECT, ParameterName);
         }
 
         /// <summary>
@@ -355,7 +355,7 @@ namespace RobotUserControl
             // The wait cursor is restored in the same handler, so it stays visible only while
             // Update_Command(9) runs.
             this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
-            myParameterMedia.Update_Command(9, ParameterName);
+            myParameterMedia.Update_Command((int)RobotControllerEnum.COMMAND_CONTROLLER_RESETIPC, ParameterName);
             this.Cursor = Cursors.Default;
         }
         /// <summary>
@@ -389,7 +389,7 @@ namespace RobotUserControl
                 // 设置选择设备的IP到参数对象中
                 ParameterValue.set_Int("SelectDeviceIndex", deviceIndex);
                 ParameterValue.set_String("CurDeviceIP", deviceip);
-                myParameterMedia.Update_Command(10, ParameterName);
+                myParameterMedia.Update_Command((int)RobotControllerEnum.COMMAND_CONTROLLER_SELECTDEVICE_CHANGED, ParameterName);
             }
         }
 
@@ -412,7 +412,7 @@ namespace RobotUserControl
                 simpleButton_ResetIPC.Enabled = true;
             }
             ParameterValue.set_Int("FunctionModeIndex", selectIndex);
-            myParameterMedia.Update_Command(11, ParameterName);
+            myParameterMedia.Update_Command((int)RobotControllerEnum.COMMAND_CONTROLLER_FUNCTIONMODE_CHANGED, ParameterName);
         }
 
         /// <summary>
@@ -424,7 +424,7 @@ namespace RobotUserControl
         {
             int selectIndex = radioGroup_WorkMode.SelectedIndex;
             ParameterValue.set_Int("WorkModeIndex", selectIndex);
-            myParameterMedia.Update_Command(12, ParameterName);
+            myParameterMedia.Update_Command((int)RobotControllerEnum.COMMAND_CONTROLLER_WORKMODE_CHANGED, ParameterName);
         }
 
         /// <summary>
@@ -436,7 +436,7 @@ namespace RobotUserControl
         {
             int selectIndex = radioGroup_EnableState.SelectedIndex;
             ParameterValue.set_Int("EnableStateIndex", selectIndex);
-            myParameterMedia.Update_Command(13, ParameterName);
+            myParameterMedia.Update_Command((int)RobotControllerEnum.COMMAND_CONTROLLER_ENABLESTATE_CHANGED, ParameterName);
         }
 
         /// <summary>
@@ -448,7 +448,7 @@ namespace RobotUserControl
         {
             int selectIndex = radioGroup_lpayload.SelectedIndex;
             ParameterValue.set_Int("PayloadIndex", selectIndex);
-            myParameterMedia.Update_Command(14, ParameterName);
+            myParameterMedia.Update_Command((int)RobotControllerEnum.COMMAND_CONTROLLER_LPAYLOAD_CHANGED, ParameterName);
         }
         /// <summary>
         /// 运动倍率滚动条值改变
@@ -466,7 +466,7 @@ namespace RobotUserControl
             if (!(bUpdateMotionSpeed))
             {
                 ParameterValue.set_Int("MotionSpeedValue", nSpeedValue);
-                myParameterMedia.Update_Command(15, ParameterName);
+                myParameterMedia.Update_Command((int)RobotControllerEnum.COMMAND_CONTROLLER_MOTIONSPEED_CHANGED, ParameterName);
             }
             
         }
@@ -572,7 +572,7 @@ namespace RobotUserControl
         //更新当前视图
         private void UpdateCurrentView()
         {
-            myParameterMedia.Update_Command(16, ParameterName);
+            myParameterMedia.Update_Command((int)RobotControllerEnum.COMMAND_CONTROLLER_UPDATE_VIEW, ParameterName);
         }
         /// <summary>
         /// 更新UI值
@@ -581,7 +581,7 @@ namespace RobotUserControl
         {
             // Command 21 asks the controller side to refresh this panel's parameter. The values
             // below are read right after it returns.
-            myParameterMedia.Update_Command(21, ParameterName);
+            myParameterMedia.Update_Command((int)RobotControllerEnum.COMMAND_CONTROLLER_UPDATE_UI_VALUE, ParameterName);
             //标识位是否有值更新
             if (!ParameterValue.get_Boolean("UpdateMark"))
             {
