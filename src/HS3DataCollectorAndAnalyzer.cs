@@ -132,9 +132,8 @@ namespace RobotUserControl
             int nError = ParameterValue.get_Int("ErrMsg");
             if (nError > 0)
             {
-                int nMsg = ParameterValue.get_Int("ErrMsg");
                 ParameterValue.set_Int("ErrMsg", 0);
-                switch (nMsg)
+                switch (nError)
                 {
                     case 1:
                         MessageBox.Show("请先连接控制器！");
@@ -476,8 +475,8 @@ namespace RobotUserControl
                 // Refresh repaints the graph and erases the previous crosshair before the dotted
                 // lines are drawn straight onto the control surface.
                 pictureBoxGraph.Refresh();
-                g.DrawLine(p, (float)e.X, chartRect.Top, (float)e.X, chartRect.Bottom);
-                g.DrawLine(p, chartRect.Left, (float)e.Y, chartRect.Right, (float)e.Y);
+                g.DrawLine(p, e.X, chartRect.Top, e.X, chartRect.Bottom);
+                g.DrawLine(p, chartRect.Left, e.Y, chartRect.Right, e.Y);
             }
             p.Dispose();
             g.Dispose();

@@ -174,7 +174,6 @@ namespace RobotUserControl
             {
                 DataNodeWrapper modifyNode = e.GetDataNode();
                 ParameterWrapper modifyParam = modifyNode.GetNodeParameter();
-                modifyNode.GetType();
                 if (modifyNode.GetType() == "Positioner")//操作节点类型为变位机节点时
                 {
                     if (modifyParam.get_Boolean("IsUpdatePositionerMoveFromNode"))//当3d变位机移动时通过树节点更新轨迹条位置及角度
@@ -187,10 +186,9 @@ namespace RobotUserControl
                         List<double> externalJoints = modifyParam.get_DoubleVector("CurExternalJoints");
                         for (int i = 0; i < externalJoints.Count; i++)
                         {
-                            double PI = Math.PI;
                             // The node gives joint values in radians and the panel works in
                             // degrees. For example, 1.5708 becomes about 90.
-                            externalJoints[i] = externalJoints[i] * 180.0 / PI;
+                            externalJoints[i] = externalJoints[i] * 180.0 / Math.PI;
                             pos.Add(externalJoints[i]);
                         }
                         // The panel does not set its controls here. It writes the angles and sends
@@ -257,13 +255,13 @@ namespace RobotUserControl
                 // controls unchanged.
                 case 2:
                     textEdit_Theta1.EditValue = getJointAngles[1];
-                    trackBarControl_trackBar1.EditValue = (getJointAngles[1]) * TrackBarEditValueMask;
+                    trackBarControl_trackBar1.EditValue = getJointAngles[1] * TrackBarEditValueMask;
                     break;
                 case 3:
                     textEdit_Theta1.EditValue = getJointAngles[1];
                     textEdit_Theta2.EditValue = getJointAngles[2];
-                    trackBarControl_trackBar1.EditValue = (getJointAngles[1]) * TrackBarEditValueMask;
-                    trackBarControl_trackBar2.EditValue = (getJointAngles[2]) * TrackBarEditValueMask;
+                    trackBarControl_trackBar1.EditValue = getJointAngles[1] * TrackBarEditValueMask;
+                    trackBarControl_trackBar2.EditValue = getJointAngles[2] * TrackBarEditValueMask;
                     break;
             }
             // The flag must be cleared again, or every later user edit would be ignored.
@@ -356,7 +354,6 @@ namespace RobotUserControl
             // The scene redraw itself is carried out by whoever handles the
             // POSITIONER_CONTROL_UPDATE_VIEW command.
             myParameterMedia.Update_Command((int)PositionerManagerEnum.POSITIONER_CONTROL_UPDATE_VIEW, ParameterName);
-            return;
         }
         #endregion
 

@@ -65,11 +65,8 @@ namespace RobotUserControl
                             // have at least as many entries as axisPos.
                             if (axisType[i] == (int)RotaryORLinear.SPIN)
                             {
-                                double m_Pi = Math.PI;
-                                // A SPIN value of 1.5708 comes out near 90 degrees. This π value
-                                // must stay the same as the one in the PlantRobot branch so both
-                                // paths convert alike.
-                                axisPos[i] = axisPos[i] * 180 / m_Pi;
+                                // A SPIN value of 1.5708 comes out near 90 degrees.
+                                axisPos[i] = axisPos[i] * 180 / Math.PI;
                                 axisAngles.Add(axisPos[i]);
                             }
                             if (axisType[i] == (int)RotaryORLinear.ABS)
@@ -329,8 +326,7 @@ namespace RobotUserControl
                             axisAnglesAdded.Add(0);
                             for (int i = 0; i < axisAngles.Count; i++)
                             {
-                                double m_Pi = Math.PI;
-                                axisAngles[i] = axisAngles[i] * 180 / m_Pi;
+                                axisAngles[i] = axisAngles[i] * 180 / Math.PI;
                                 axisAnglesAdded.Add(axisAngles[i]);
                             }
                             ParameterValue.set_DoubleVector("JointAngles", axisAnglesAdded); //将机器人各关节角位置写入 ParameterValue JointAngles

@@ -85,14 +85,12 @@ namespace RobotUserControl
             // While this flag is set, the slider and joint-angle handlers send nothing back, so
             // filling the editors from parameters does not echo a command.
             UpdateControlFlag = true;
-            List<double> posvector;
             // CoordPosition and RotateAngles each need at least three entries.
-            posvector = ParameterValue.get_DoubleVector("CoordPosition");
+            List<double> posvector = ParameterValue.get_DoubleVector("CoordPosition");
             textEdit_TCP_X.EditValue = posvector[0];
             textEdit_TCP_Y.EditValue = posvector[1];
             textEdit_TCP_Z.EditValue = posvector[2];
-            List<double> rotatevector;
-            rotatevector = ParameterValue.get_DoubleVector("RotateAngles");
+            List<double> rotatevector = ParameterValue.get_DoubleVector("RotateAngles");
             textEdit_TCP_RX.EditValue = rotatevector[0];
             textEdit_TCP_RY.EditValue = rotatevector[1];
             textEdit_TCP_RZ.EditValue = rotatevector[2];
@@ -102,8 +100,7 @@ namespace RobotUserControl
         private void SetJointAnglesAndTraceBarInUI()
         {
             UpdateControlFlag = true;
-            List<double> theta;
-            theta = ParameterValue.get_DoubleVector("JointAngles");
+            List<double> theta = ParameterValue.get_DoubleVector("JointAngles");
             //机器人关节数不足六轴时补零
             for (int i= theta.Count;i<7; i++)
             {
@@ -304,10 +301,9 @@ namespace RobotUserControl
                     // moves down one index.
                     if (RealJointAngles_Type[i] == (int)RotaryORLinear.SPIN)
                     {
-                        double Pi = Math.PI;
                         // Rotary axes arrive in radians and are shown in degrees, so 1.5708
                         // becomes about 90.
-                        RealJointAngles[i] = RealJointAngles[i] * 180 / Pi;
+                        RealJointAngles[i] = RealJointAngles[i] * 180 / Math.PI;
                         JointAngles1.Add( RealJointAngles[i]);
                     }
                     else if (RealJointAngles_Type[i] == (int)RotaryORLinear.ABS)

@@ -443,8 +443,8 @@ namespace RobotUserControl
         {
             // The dialog is given the shared collector itself, so changes made in it land in
             // mapData directly. The record command is rebuilt only when the dialog returns OK.
-            DevExpress.XtraEditors.XtraForm dlg = new DataCollectorConfig();
-            ((DataCollectorConfig)dlg).hDataCollector = this.hDataCollector;
+            DataCollectorConfig dlg = new DataCollectorConfig();
+            dlg.hDataCollector = this.hDataCollector;
             if (dlg.ShowDialog() == DialogResult.OK)
             {
                 //发送命令给控制器
