@@ -127,10 +127,10 @@ namespace RobotUserControl
         /// </summary>
         public void AddCurve(string strKey)
         {
-            int ne = mapData[strKey].listData.Count;
-            double[] x = new double[ne];
-            double[] y = new double[ne];
-            for (int i = 0; i < ne; i++)
+            int count = mapData[strKey].listData.Count;
+            double[] x = new double[count];
+            double[] y = new double[count];
+            for (int i = 0; i < count; i++)
             {
                 x[i] = i + 1;
                 y[i] = mapData[strKey].listData[i];
@@ -243,10 +243,10 @@ namespace RobotUserControl
         public bool bItemActivity;
         public bool bItemSelect;
         public List<double> listData = new List<double>();
-        public CollectorData(string name, Color c1)
+        public CollectorData(string name, Color color)
         {
             strName = name;
-            showColor = c1;
+            showColor = color;
             listData.Clear();
             bItemActivity = false;
             bItemSelect = false;

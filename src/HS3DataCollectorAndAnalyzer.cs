@@ -82,9 +82,9 @@ namespace RobotUserControl
             // marshalled with Invoke before they touch controls.
             if (InvokeRequired)
             {
-                ThreadUpdateUI mothed = new ThreadUpdateUI(myParameterMediaOnUpdateUIFunc);
+                ThreadUpdateUI handler = new ThreadUpdateUI(myParameterMediaOnUpdateUIFunc);
 
-                Invoke(mothed, new object[] { param });
+                Invoke(handler, new object[] { param });
                 return;
             }
             myParameterMediaOnUpdateUIFunc(param);
@@ -155,9 +155,9 @@ namespace RobotUserControl
         {
             if (InvokeRequired)
             {
-                ThreadDataNodeChanged mothed = new ThreadDataNodeChanged(RobotDataNodeChangedFunc);
+                ThreadDataNodeChanged handler = new ThreadDataNodeChanged(RobotDataNodeChangedFunc);
 
-                Invoke(mothed, new object[] { e });
+                Invoke(handler, new object[] { e });
                 return;
             }
             RobotDataNodeChangedFunc(e);
@@ -166,25 +166,25 @@ namespace RobotUserControl
         {
             if (e.GetDataNode() != null)
             {
-                DataNodeWrapper pNode = e.GetDataNode();
-                ParameterWrapper pPara = pNode.GetNodeParameter();
-                if (pNode.GetType() == "Robot")
+                DataNodeWrapper node = e.GetDataNode();
+                ParameterWrapper nodeParameter = node.GetNodeParameter();
+                if (node.GetType() == "Robot")
                 {
-                    if (pNode.GetName() != null && pPara.get_Boolean("ControllerConnectionState") && 3 == pPara.get_Int("ControllerRobotType"))
+                    if (node.GetName() != null && nodeParameter.get_Boolean("ControllerConnectionState") && 3 == nodeParameter.get_Int("ControllerRobotType"))
                     {
                         // The flag is cleared so that only the first node-change event after a
                         // connection selects this robot and refreshes the tool list.
-                        pPara.set_Boolean("ControllerConnectionState", false);//上位机子项是做完选择后马上跳转的，还没连接就有节点切换信息，故在收到这信息时就不跳转
-                        ParameterValue.set_String("CurrentRobotName", pNode.GetName());//选择控制器节点
+                        nodeParameter.set_Boolean("ControllerConnectionState", false);//上位机子项是做完选择后马上跳转的，还没连接就有节点切换信息，故在收到这信息时就不跳转
+                        ParameterValue.set_String("CurrentRobotName", node.GetName());//选择控制器节点
                         myParameterMedia.Update_Command((int)EnumFromParameter.UPDATE_ROBOT_TOOL_LIST, ParameterName);
 
                     }
 
                     // Deleting the current controller's node clears CurrentRobotName and asks for
                     // the tool list to be refreshed for no robot.
-                    if (pPara.get_Boolean("IsDeleteRobotNode") && 3 == pPara.get_Int("ControllerRobotType"))
+                    if (nodeParameter.get_Boolean("IsDeleteRobotNode") && 3 == nodeParameter.get_Int("ControllerRobotType"))
                     {
-                        pPara.set_Boolean("IsDeleteRobotNode", false);
+                        nodeParameter.set_Boolean("IsDeleteRobotNode", false);
                         ParameterValue.set_String("CurrentRobotName", "");//若删除了当前连接控制器对应的数据节点
                         myParameterMedia.Update_Command((int)EnumFromParameter.UPDATE_ROBOT_TOOL_LIST, ParameterName);
                     }
@@ -193,7 +193,7 @@ namespace RobotUserControl
             }
         }
         
-        #region ZedGrqph
+        #region ZedGraph
          
         private void DrawStartSet()
         {
@@ -414,22 +414,22 @@ namespace RobotUserControl
             }
             // 菜单下面开始自定义的菜单项..........
             int nIndex = 0;
-            ToolStripMenuItem lable1 = new ToolStripMenuItem();
+            ToolStripMenuItem menuItem = new ToolStripMenuItem();
             string strName = string.Format("config");
-            lable1.Name = strName;
-            lable1.Tag = strName;
-            lable1.Text = string.Format("配置");
-            lable1.Click += config_Click;
+            menuItem.Name = strName;
+            menuItem.Tag = strName;
+            menuItem.Text = string.Format("配置");
+            menuItem.Click += config_Click;
             // Configuration is disabled while collecting, so channel keys cannot change during a
             // run.
             if (_dataCollectState)
             {
-                lable1.Enabled = false;
+                menuItem.Enabled = false;
             }
             // Custom items are inserted from index 0 so that they appear above ZedGraph's own
             // entries: config first, then a separator, the channel toggles, another separator, and
             // clear view.
-            menuStrip.Items.Insert(nIndex, lable1);
+            menuStrip.Items.Insert(nIndex, menuItem);
             nIndex++;
             var sep = new ToolStripSeparator();
             menuStrip.Items.Insert(nIndex, sep);
@@ -437,27 +437,27 @@ namespace RobotUserControl
 
             foreach (string i in hDataCollector.listActivatedKey)
             {
-                ToolStripMenuItem lable2 = new ToolStripMenuItem();
-                lable2.Name = hDataCollector.mapData[i].strName;
-                lable2.Tag = i;
-                lable2.Text = hDataCollector.mapData[i].strName;
-                lable2.CheckOnClick = true;
-                lable2.Checked = hDataCollector.mapData[i].bItemSelect;
-                lable2.ForeColor = hDataCollector.mapData[i].showColor;
-                lable2.Click += Item_Click;
-                menuStrip.Items.Insert(nIndex, lable2);
+                ToolStripMenuItem channelItem = new ToolStripMenuItem();
+                channelItem.Name = hDataCollector.mapData[i].strName;
+                channelItem.Tag = i;
+                channelItem.Text = hDataCollector.mapData[i].strName;
+                channelItem.CheckOnClick = true;
+                channelItem.Checked = hDataCollector.mapData[i].bItemSelect;
+                channelItem.ForeColor = hDataCollector.mapData[i].showColor;
+                channelItem.Click += Item_Click;
+                menuStrip.Items.Insert(nIndex, channelItem);
                 nIndex++;
             }
             sep = new ToolStripSeparator();
             menuStrip.Items.Insert(nIndex, sep);
             nIndex++;
-            lable1 = new ToolStripMenuItem();
+            menuItem = new ToolStripMenuItem();
             strName = string.Format("clear_view");
-            lable1.Name = strName;
-            lable1.Tag = strName;
-            lable1.Text = string.Format("清除视图");
-            lable1.Click += simpleButton_CleanAllData_Click;
-            menuStrip.Items.Insert(nIndex, lable1);
+            menuItem.Name = strName;
+            menuItem.Tag = strName;
+            menuItem.Text = string.Format("清除视图");
+            menuItem.Click += simpleButton_CleanAllData_Click;
+            menuStrip.Items.Insert(nIndex, menuItem);
             nIndex++;
         }
 

@@ -21,7 +21,7 @@ namespace RobotUserControl
         private delegate void ThreadDataNodeChanged(DataNodeChangedEventArgs e);
         private delegate void ThreadUpdateUI(ManagedCParameterEventArgs param);
 
-        // filed
+        // fields
         private string _parameterName;
         private DockPanel _modelPropertyPanel;
         private ParameterWrapper _parameterValue;
@@ -227,11 +227,11 @@ namespace RobotUserControl
 
         private void treeList_PythonScriptTree_ShowingEditor(object sender, CancelEventArgs e)
         {
-            TreeList TL = sender as TreeList;
+            TreeList treeList = sender as TreeList;
 
-            if (TL != null)
+            if (treeList != null)
             {
-                int nodeId = Convert.ToInt32(TL.FocusedNode.GetValue("ID"));
+                int nodeId = Convert.ToInt32(treeList.FocusedNode.GetValue("ID"));
 
                 // The root row holds the model node name, not a script, so it must not be edited
                 // in place.
@@ -244,10 +244,10 @@ namespace RobotUserControl
 
         private void treeList_PythonScriptTree_ValidatingEditor(object sender, BaseContainerValidateEditorEventArgs e)
         {
-            TreeList TL = sender as TreeList;
-            if (TL != null)
+            TreeList treeList = sender as TreeList;
+            if (treeList != null)
             {
-                DevExpress.XtraTreeList.Nodes.TreeListNode focusedNode = TL.FocusedNode;
+                DevExpress.XtraTreeList.Nodes.TreeListNode focusedNode = treeList.FocusedNode;
 
                 String nodeName = Convert.ToString(focusedNode.GetValue("NAME"));
                 String editName = Convert.ToString(e.Value);
@@ -280,10 +280,10 @@ namespace RobotUserControl
 
         private void treeList_PythonScriptTree_DoubleClick(object sender, EventArgs e)
         {
-            DevExpress.XtraTreeList.TreeList TL = sender as DevExpress.XtraTreeList.TreeList;
-            if (TL != null)
+            DevExpress.XtraTreeList.TreeList treeList = sender as DevExpress.XtraTreeList.TreeList;
+            if (treeList != null)
             {
-                DevExpress.XtraTreeList.Nodes.TreeListNode focusedNode = TL.FocusedNode;
+                DevExpress.XtraTreeList.Nodes.TreeListNode focusedNode = treeList.FocusedNode;
                 if (focusedNode == null) { return; }
 
                 int nodeId = Convert.ToInt32(focusedNode.GetValue("ID"));
@@ -303,18 +303,18 @@ namespace RobotUserControl
 
         private void treeList_PythonScriptTree_MouseUp(object sender, MouseEventArgs e)
         {
-            TreeList TL = sender as TreeList;
+            TreeList treeList = sender as TreeList;
             // The menu opens only on a plain right click while the tree is not editing or
             // dragging, so it does not interfere with an active in-place editor.
             if (e.Button == MouseButtons.Right && Control.ModifierKeys == Keys.None && treeList_PythonScriptTree.State == TreeListState.Regular)
             {
                 Point pt = new Point(Cursor.Position.X, Cursor.Position.Y);
-                DevExpress.XtraTreeList.TreeListHitInfo info = TL.CalcHitInfo(e.Location);
+                DevExpress.XtraTreeList.TreeListHitInfo info = treeList.CalcHitInfo(e.Location);
                 // Right-clicking a cell moves focus to that row first, so the menu acts on the row
                 // under the cursor.
-                if (info.HitInfoType == DevExpress.XtraTreeList.HitInfoType.Cell) { TL.SetFocusedNode(info.Node); }
+                if (info.HitInfoType == DevExpress.XtraTreeList.HitInfoType.Cell) { treeList.SetFocusedNode(info.Node); }
 
-                if (TL.FocusedNode != null)
+                if (treeList.FocusedNode != null)
                 {
                     int nodeId = Convert.ToInt32(treeList_PythonScriptTree.FocusedNode.GetValue("ID"));
                     // The root offers only "new script"; script rows offer the edit menu.

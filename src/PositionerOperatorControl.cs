@@ -123,7 +123,7 @@ namespace RobotUserControl
                 if (ParameterValue.get_Boolean("IsCurPositionerPosChanged"))//当变位机位置角度被更新时
                 {
                     ParameterValue.set_Boolean("IsCurPositionerPosChanged", false);
-                    SetJointAnglesAndTraceBarInUI();
+                    SetJointAnglesAndTrackBarInUI();
                 }
                 if (ParameterValue.get_Boolean("IsSetCurrentPositioner"))//当选中某变位机时，仅变位机操作界面发生该事件
                 {
@@ -144,7 +144,7 @@ namespace RobotUserControl
                 if (ParameterValue.get_Boolean("IsUpdateLimitInfo"))//当关节角度极限值被修改时，仅变位机操作界面发生该事件
                 {
                     ParameterValue.set_Boolean("IsUpdateLimitInfo", false);
-                    SetInitBoundsAndStepOFTraceBars();
+                    SetInitBoundsAndStepOfTrackBars();
                 }
                 if (ParameterValue.get_Boolean("IsUpdateViewer"))
                 {
@@ -242,7 +242,7 @@ namespace RobotUserControl
             }
         }
         //设置变位机操作界面轨迹条位置及显示角度
-        private void SetJointAnglesAndTraceBarInUI()
+        private void SetJointAnglesAndTrackBarInUI()
         {
             // While this flag is true, the text-box and slider handlers skip sending commands, so
             // values pushed in from the parameter do not echo back out as user edits.
@@ -305,7 +305,7 @@ namespace RobotUserControl
             textEdit_Base_RZZ.EditValue = BaseCoord[5];
         }
         //当从参数文件选择加载某变位机时，在变位机操作界面显示当前变位机的数据
-        private void SetInitBoundsAndStepOFTraceBars()
+        private void SetInitBoundsAndStepOfTrackBars()
         {
             List<double> currentPositionerminJointAngles = ParameterValue.get_DoubleVector("MinJointAngles");
             List<double> currentPositionermaxJointAngles = ParameterValue.get_DoubleVector("MaxJointAngles");
@@ -599,7 +599,7 @@ namespace RobotUserControl
             labelControl_min2.Text = setMinJointAngles[1].ToString();
             labelControl_max1.Text = setMaxJointAngles[0].ToString();
             labelControl_max2.Text = setMaxJointAngles[1].ToString();
-            // The limits are scaled the same way as in SetInitBoundsAndStepOFTraceBars, so both
+            // The limits are scaled the same way as in SetInitBoundsAndStepOfTrackBars, so both
             // paths give the same slider range.
             trackBarControl_trackBar1.Properties.Maximum = (int)(setMaxJointAngles[0] * TrackBarEditValueMask);
             trackBarControl_trackBar2.Properties.Maximum = (int)(setMaxJointAngles[1] * TrackBarEditValueMask);

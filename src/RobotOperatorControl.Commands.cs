@@ -91,10 +91,9 @@ namespace RobotUserControl
 
                     if (parameter.get_Boolean("IsUpdateRobotPosition"))
                     {
-                        IsUpdateRobotPosition(ref parameter);
+                        UpdateRobotPosition(parameter);
                         // Unlike the other flags, this one is cleared after the work, so it stays
-                        // set if the call throws. Because parameter is passed by ref, the flag is
-                        // cleared on whatever object the call leaves in parameter.
+                        // set if the call throws.
                         parameter.set_Boolean("IsUpdateRobotPosition", false);
                     }
 
@@ -245,10 +244,10 @@ namespace RobotUserControl
                 {
                     // The codes are 0 to add a workpiece frame, 1 to delete one and 2 to rebuild
                     // the whole list. Any other value is ignored.
-                    int dataNodeDef = 0;
+                    int New = 0;
                     int Delete = 1;
                     int ResetProperty = 2;
-                    if (parameter.get_Int("NewOrDeleteWorkpieceCS") == dataNodeDef)  //新建工件坐标系
+                    if (parameter.get_Int("NewOrDeleteWorkpieceCS") == New)  //新建工件坐标系
                     {
                         String workpieceCS = dataNode.GetName();
                         this.comboBoxEdit_ToolCoord.Properties.Items.AddRange(new Object[] { workpieceCS });

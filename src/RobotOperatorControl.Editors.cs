@@ -11,7 +11,7 @@ namespace RobotUserControl
 {
     public partial class RobotOperatorControl : UserControlBase
     {
-        private void SetInitBoundsAndStepOFTraceBars()
+        private void SetInitBoundsAndStepOfTrackBars()
         {
             List<double> mintheta=ParameterValue.get_DoubleVector("MinJointAngles");
             List<double> maxtheta = ParameterValue.get_DoubleVector("MaxJointAngles");
@@ -97,7 +97,7 @@ namespace RobotUserControl
             UpdateControlFlag = false;
         }
 
-        private void SetJointAnglesAndTraceBarInUI()
+        private void SetJointAnglesAndTrackBarInUI()
         {
             UpdateControlFlag = true;
             List<double> theta = ParameterValue.get_DoubleVector("JointAngles");
@@ -284,16 +284,16 @@ namespace RobotUserControl
         /// and a virtual-axis reply replaces CoordPosition and RotateAngles. Either way the current
         /// workpiece frame is resent with isDataNodeChangedEvent set to true.
         /// </summary>
-        private void IsUpdateRobotPosition(ref ParameterWrapper para)
+        private void UpdateRobotPosition(ParameterWrapper para)
         {
             if (!para.get_Boolean("IsVirtualAxis"))
             {
-                List<double> JointAngles1 = new List<double>();
+                List<double> jointAngles = new List<double>();
                 List<double> RealJointAngles = para.get_DoubleVector("RobotRealAxis");
                 List<int> RealJointAngles_Type = para.get_IntVector("RobotRealAxisType");
                 // Index 0 is a placeholder, so joint n sits at index n, the same layout that
-                // SetJointAnglesAndTraceBarInUI reads.
-                JointAngles1.Add(0);
+                // SetJointAnglesAndTrackBarInUI reads.
+                jointAngles.Add(0);
                 for (int i = 0; i < RealJointAngles.Count; i++)
                 {
                     // RobotRealAxisType must have at least as many entries as RobotRealAxis. An
@@ -304,13 +304,13 @@ namespace RobotUserControl
                         // Rotary axes arrive in radians and are shown in degrees, so 1.5708
                         // becomes about 90.
                         RealJointAngles[i] = RealJointAngles[i] * 180 / Math.PI;
-                        JointAngles1.Add( RealJointAngles[i]);
+                        jointAngles.Add( RealJointAngles[i]);
                     }
                     else if (RealJointAngles_Type[i] == (int)RotaryORLinear.ABS)
-                        JointAngles1.Add( RealJointAngles[i]);
+                        jointAngles.Add( RealJointAngles[i]);
                 }
                 ParameterValue.set_Boolean("IsVirtualAxis", false);
-                ParameterValue.set_DoubleVector("JointAngles", JointAngles1);
+                ParameterValue.set_DoubleVector("JointAngles", jointAngles);
             }
             else
             {
@@ -318,15 +318,15 @@ namespace RobotUserControl
                 // The first three values are the position and the next three the rotations, so the
                 // vector needs at least six entries.
                 List<double> virtual_axis = para.get_DoubleVector("RobotVirtualAxisOnBCS");
-                List<double> post = new List<double>();
+                List<double> position = new List<double>();
                 List<double> rotations = new List<double>();
-                post.Add(virtual_axis[0]);
-                post.Add(virtual_axis[1]);
-                post.Add(virtual_axis[2]);
+                position.Add(virtual_axis[0]);
+                position.Add(virtual_axis[1]);
+                position.Add(virtual_axis[2]);
                 rotations.Add(virtual_axis[3]);
                 rotations.Add(virtual_axis[4]);
                 rotations.Add(virtual_axis[5]);
-                ParameterValue.set_DoubleVector("CoordPosition", post);
+                ParameterValue.set_DoubleVector("CoordPosition", position);
                 ParameterValue.set_DoubleVector("RotateAngles", rotations);
             }
             string s = comboBoxEdit_ToolCoord.EditValue.ToString();

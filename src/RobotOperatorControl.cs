@@ -347,13 +347,13 @@ namespace RobotUserControl
             if (ParameterValue.get_Boolean("IsUpdateLimitInfo"))
             {
                 ParameterValue.set_Boolean("IsUpdateLimitInfo", false);
-                SetInitBoundsAndStepOFTraceBars();
+                SetInitBoundsAndStepOfTrackBars();
             }
 
             if (ParameterValue.get_Boolean("IsCurRobotPosChanged"))
             {
                 ParameterValue.set_Boolean("IsCurRobotPosChanged", false);
-                SetJointAnglesAndTraceBarInUI();
+                SetJointAnglesAndTrackBarInUI();
                 SetPosAndRotationInUI();
             }
 

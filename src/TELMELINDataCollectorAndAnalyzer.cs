@@ -8,12 +8,11 @@ using ManagedC_Wrapper;
 using DevExpress.XtraEditors;
 using ZedGraph;
 using System.Linq;
-
-using myUserControl = ParameterUIBase.UserControlBase;
+using ParameterUIBase;
 
 namespace RobotUserControl
 {
-    public partial class TELMELINDataCollectorAndAnalyzer : myUserControl
+    public partial class TELMELINDataCollectorAndAnalyzer : UserControlBase
     {      
         public string ParameterName
         {
@@ -185,23 +184,23 @@ namespace RobotUserControl
         {
             if (null != e.GetDataNode())
             {
-                DataNodeWrapper tData = e.GetDataNode();
-                ParameterWrapper nmPara = tData.GetNodeParameter();
-                if (tData.GetType() == "Robot")
+                DataNodeWrapper node = e.GetDataNode();
+                ParameterWrapper nodeParameter = node.GetNodeParameter();
+                if (node.GetType() == "Robot")
                 {
                     //监听控制器连接和断开事件
-                    if (tData.GetName() != null && nmPara.get_Boolean("ControllerConnectionState") &&
-                        (int)ControllerType.RobotCommandPNeu == nmPara.get_Int("ControllerRobotType"))
+                    if (node.GetName() != null && nodeParameter.get_Boolean("ControllerConnectionState") &&
+                        (int)ControllerType.RobotCommandPNeu == nodeParameter.get_Int("ControllerRobotType"))
                     {
-                        nmPara.set_Boolean("ControllerConnectionState", false);
-                        ParameterValue.set_String("CurrentRobotName", tData.GetName());
+                        nodeParameter.set_Boolean("ControllerConnectionState", false);
+                        ParameterValue.set_String("CurrentRobotName", node.GetName());
                         myParameterMedia.Update_Command((int)RobotControllerEnum.COMMAND_CONTROLLER_INFO_ANALYZER_UPDATE_ROBOTNODE, ParameterName);
 
                     }
                     //监听控制器节点删除事件
-                    if (nmPara.get_Boolean("IsDeleteRobotNode") && (int)ControllerType.RobotCommandPNeu == nmPara.get_Int("ControllerRobotType"))
+                    if (nodeParameter.get_Boolean("IsDeleteRobotNode") && (int)ControllerType.RobotCommandPNeu == nodeParameter.get_Int("ControllerRobotType"))
                     {
-                        nmPara.set_Boolean("IsDeleteRobotNode", false);
+                        nodeParameter.set_Boolean("IsDeleteRobotNode", false);
                         ParameterValue.set_String("CurrentRobotName", "");
                         myParameterMedia.Update_Command((int)RobotControllerEnum.COMMAND_CONTROLLER_INFO_ANALYZER_UPDATE_ROBOTNODE, ParameterName);
                     }
