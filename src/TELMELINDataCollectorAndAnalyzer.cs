@@ -32,7 +32,6 @@ namespace RobotUserControl
         #region 构造函数
         public TELMELINDataCollectorAndAnalyzer()
         {
-            // The argument 2 sets the time unit to ms, as the inline note says.
             hDataCollector = new DataCollectorUtility(2);//时间单位设置为ms
             _parameterName = "TELMELINDataCollectorAndAnalyzer";
             InitializeComponent();
