@@ -513,21 +513,21 @@ namespace RobotUserControl
                 if (!UpdateControlFlag)
                 {
                     double data = System.Convert.ToDouble(((DevExpress.XtraEditors.TextEdit)sender).EditValue);
-                    // The bounds compare in whole degrees, because Maximum is int and the division
-                    // is integer division. For example, a Maximum of 9000 gives 90.
-                    if (data > trackBarControl_trackBar1.Properties.Maximum / TrackBarEditValueMask)
+                    // The bounds are the slider's limits in degrees. For example, a Maximum of 9070
+                    // gives 90.7.
+                    if (data > trackBarControl_trackBar1.Properties.Maximum / (double)TrackBarEditValueMask)
                     {
                         // An out-of-range entry only writes the clamped bound into the box, with
                         // this handler detached around the write. The slider and the command are
                         // left unchanged until Enter is pressed again.
                         textEdit_Theta1.KeyPress -= new KeyPressEventHandler(textEdit_Theta1_KeyPress);
-                        textEdit_Theta1.Text = (trackBarControl_trackBar1.Properties.Maximum / TrackBarEditValueMask).ToString();
+                        textEdit_Theta1.Text = (trackBarControl_trackBar1.Properties.Maximum / (double)TrackBarEditValueMask).ToString();
                         textEdit_Theta1.KeyPress += new KeyPressEventHandler(textEdit_Theta1_KeyPress);
                     }
-                    else if (data < trackBarControl_trackBar1.Properties.Minimum / TrackBarEditValueMask)
+                    else if (data < trackBarControl_trackBar1.Properties.Minimum / (double)TrackBarEditValueMask)
                     {
                         textEdit_Theta1.KeyPress -= new KeyPressEventHandler(textEdit_Theta1_KeyPress);
-                        textEdit_Theta1.Text = (trackBarControl_trackBar1.Properties.Minimum / TrackBarEditValueMask).ToString();
+                        textEdit_Theta1.Text = (trackBarControl_trackBar1.Properties.Minimum / (double)TrackBarEditValueMask).ToString();
                         textEdit_Theta1.KeyPress += new KeyPressEventHandler(textEdit_Theta1_KeyPress);
                     }
                     else
@@ -545,16 +545,16 @@ namespace RobotUserControl
                 if (!UpdateControlFlag)
                 {
                     double data = System.Convert.ToDouble(((DevExpress.XtraEditors.TextEdit)sender).EditValue);
-                    if (data > trackBarControl_trackBar2.Properties.Maximum / TrackBarEditValueMask)
+                    if (data > trackBarControl_trackBar2.Properties.Maximum / (double)TrackBarEditValueMask)
                     {
                         textEdit_Theta2.KeyPress -= new KeyPressEventHandler(textEdit_Theta2_KeyPress);
-                        textEdit_Theta2.Text = (trackBarControl_trackBar2.Properties.Maximum / TrackBarEditValueMask).ToString();
+                        textEdit_Theta2.Text = (trackBarControl_trackBar2.Properties.Maximum / (double)TrackBarEditValueMask).ToString();
                         textEdit_Theta2.KeyPress += new KeyPressEventHandler(textEdit_Theta2_KeyPress);
                     }
-                    else if (data < trackBarControl_trackBar2.Properties.Minimum / TrackBarEditValueMask)
+                    else if (data < trackBarControl_trackBar2.Properties.Minimum / (double)TrackBarEditValueMask)
                     {
                         textEdit_Theta2.KeyPress -= new KeyPressEventHandler(textEdit_Theta2_KeyPress);
-                        textEdit_Theta2.Text = (trackBarControl_trackBar2.Properties.Minimum / TrackBarEditValueMask).ToString();
+                        textEdit_Theta2.Text = (trackBarControl_trackBar2.Properties.Minimum / (double)TrackBarEditValueMask).ToString();
                         textEdit_Theta2.KeyPress += new KeyPressEventHandler(textEdit_Theta2_KeyPress);
                     }
                     else

@@ -173,6 +173,12 @@ namespace RobotUserControl.Tests
             ((TrackBar)Field<TrackBarControl>("trackBarControl_trackBar1")).Value = 1525;
             Assert.Equal("15.25", Field<TextEdit>("textEdit_Theta1").Text);
             Assert.Equal("3 0,15.25,-20", Sent());
+
+            // A fractional limit is the bound itself, so an angle just inside it is sent.
+            Parameter.set_DoubleVector("MaxJointAngles", new List<double> { 0, 90.7, 180 });
+            Update("IsUpdateLimitInfo");
+            Edit("textEdit_Theta1", "90.5", "OnKeyPress", new KeyPressEventArgs('\r'));
+            Assert.Equal("3 0,90.5,-20", Sent());
         }
 
         [Fact]
