@@ -415,10 +415,10 @@ namespace RobotUserControl
             // 菜单下面开始自定义的菜单项..........
             int nIndex = 0;
             ToolStripMenuItem menuItem = new ToolStripMenuItem();
-            string strName = string.Format("config");
+            string strName = "config";
             menuItem.Name = strName;
             menuItem.Tag = strName;
-            menuItem.Text = string.Format("配置");
+            menuItem.Text = "配置";
             menuItem.Click += config_Click;
             // Configuration is disabled while collecting, so channel keys cannot change during a
             // run.
@@ -452,10 +452,10 @@ namespace RobotUserControl
             menuStrip.Items.Insert(nIndex, sep);
             nIndex++;
             menuItem = new ToolStripMenuItem();
-            strName = string.Format("clear_view");
+            strName = "clear_view";
             menuItem.Name = strName;
             menuItem.Tag = strName;
-            menuItem.Text = string.Format("清除视图");
+            menuItem.Text = "清除视图";
             menuItem.Click += simpleButton_CleanAllData_Click;
             menuStrip.Items.Insert(nIndex, menuItem);
             nIndex++;

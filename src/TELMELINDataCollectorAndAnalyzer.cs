@@ -535,10 +535,10 @@ namespace RobotUserControl
             int insert = 0;
 
             ToolStripMenuItem addedMenuItem = new ToolStripMenuItem();
-            string tag = string.Format("config");
+            string tag = "config";
             addedMenuItem.Name = tag;
             addedMenuItem.Tag = tag;
-            addedMenuItem.Text = string.Format("配置");
+            addedMenuItem.Text = "配置";
             addedMenuItem.Click += config_Click;
             // While collection is running, configuration, REC file actions and toolpaths are
             // disabled so the recording set cannot change mid-run. Clear view stays enabled.
@@ -570,10 +570,10 @@ namespace RobotUserControl
             insert++;
 
             addedMenuItem = new ToolStripMenuItem();
-            tag = string.Format("show_rec_file");
+            tag = "show_rec_file";
             addedMenuItem.Name = tag;
             addedMenuItem.Tag = tag;
-            addedMenuItem.Text = string.Format("显示当前REC");
+            addedMenuItem.Text = "显示当前REC";
             addedMenuItem.Click += ShowRecFile_Click;
             if (_dataCollectState == true)
                 addedMenuItem.Enabled = false;
@@ -581,10 +581,10 @@ namespace RobotUserControl
             insert++;
 
             addedMenuItem = new ToolStripMenuItem();
-            tag = string.Format("output_rec_file");
+            tag = "output_rec_file";
             addedMenuItem.Name = tag;
             addedMenuItem.Tag = tag;
-            addedMenuItem.Text = string.Format("导出REC文件");
+            addedMenuItem.Text = "导出REC文件";
             addedMenuItem.Click += OutputRecFile_Click;
             if (_dataCollectState == true)
                 addedMenuItem.Enabled = false;
@@ -592,10 +592,10 @@ namespace RobotUserControl
             insert++;
 
             addedMenuItem = new ToolStripMenuItem();
-            tag = string.Format("input_rec_file");
+            tag = "input_rec_file";
             addedMenuItem.Name = tag;
             addedMenuItem.Tag = tag;
-            addedMenuItem.Text = string.Format("导入REC文件");
+            addedMenuItem.Text = "导入REC文件";
             addedMenuItem.Click += InputRecFile_Click;
             if (_dataCollectState == true)
                 addedMenuItem.Enabled = false;
@@ -607,10 +607,10 @@ namespace RobotUserControl
             insert++;
 
             addedMenuItem = new ToolStripMenuItem();
-            tag = string.Format("show_toolpath_pcmd");
+            tag = "show_toolpath_pcmd";
             addedMenuItem.Name = tag;
             addedMenuItem.Tag = tag;
-            addedMenuItem.Text = string.Format("显示插补路径");
+            addedMenuItem.Text = "显示插补路径";
             if (bInputRecFlag == true)
                 addedMenuItem.Enabled = true;
             else
@@ -622,10 +622,10 @@ namespace RobotUserControl
             insert++;
 
             addedMenuItem = new ToolStripMenuItem();
-            tag = string.Format("show_toolpath_pfb");
+            tag = "show_toolpath_pfb";
             addedMenuItem.Name = tag;
             addedMenuItem.Tag = tag;
-            addedMenuItem.Text = string.Format("显示反馈路径");
+            addedMenuItem.Text = "显示反馈路径";
             if (bInputRecFlag == true)
                 addedMenuItem.Enabled = true;
             else
@@ -641,10 +641,10 @@ namespace RobotUserControl
             insert++;
 
             addedMenuItem = new ToolStripMenuItem();
-            tag = string.Format("clear_view");
+            tag = "clear_view";
             addedMenuItem.Name = tag;
             addedMenuItem.Tag = tag;
-            addedMenuItem.Text = string.Format("清除视图");
+            addedMenuItem.Text = "清除视图";
             addedMenuItem.Click += simpleButton_CleanAllData_Click;
             menuStrip.Items.Insert(insert, addedMenuItem);
             insert++;
