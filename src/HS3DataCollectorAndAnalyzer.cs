@@ -265,9 +265,9 @@ namespace RobotUserControl
                 // whether the right axis is visible. Names of any other length are not drawn.
                 if (hDataCollector.LineName[i].Length == 5 )//绘制位置曲线
                 {
-                    LineItem myCurve1 = pictureBoxGraph.GraphPane.AddCurve(hDataCollector.LineName[i], hDataCollector.WholeXlist[i], hDataCollector.ListColor[i], hDataCollector.ListSymbolType[i]);
-                    myCurve1.YAxisIndex = 0;//速度或者加速度的Y轴
-                    myCurve1.Line.Width = 2;
+                    LineItem curve = pictureBoxGraph.GraphPane.AddCurve(hDataCollector.LineName[i], hDataCollector.WholeXlist[i], hDataCollector.ListColor[i], hDataCollector.ListSymbolType[i]);
+                    curve.YAxisIndex = 0;//速度或者加速度的Y轴
+                    curve.Line.Width = 2;
                 }
                 if (hDataCollector.LineName[i].Length == 6 )//绘制速度加速度曲线前先判断是否需要改变顶部标题
                 {                    
@@ -276,15 +276,15 @@ namespace RobotUserControl
                     // case.
                     if (!pictureBoxGraph.GraphPane.YAxisList[1].IsVisible) 
                     {
-                        LineItem myCurve2 = pictureBoxGraph.GraphPane.AddCurve(hDataCollector.LineName[i], hDataCollector.WholeXlist[i], hDataCollector.ListColor[i], hDataCollector.ListSymbolType[i]);
-                        myCurve2.YAxisIndex = 0;//同一种类别坐标系的值就是一样的
-                        myCurve2.Line.Width = 2;
+                        LineItem curve = pictureBoxGraph.GraphPane.AddCurve(hDataCollector.LineName[i], hDataCollector.WholeXlist[i], hDataCollector.ListColor[i], hDataCollector.ListSymbolType[i]);
+                        curve.YAxisIndex = 0;//同一种类别坐标系的值就是一样的
+                        curve.Line.Width = 2;
                     }
                     else
                     {
-                        LineItem myCurve3 = pictureBoxGraph.GraphPane.AddCurve(hDataCollector.LineName[i], hDataCollector.WholeXlist[i], hDataCollector.ListColor[i], hDataCollector.ListSymbolType[i]);
-                        myCurve3.YAxisIndex = 1;//速度和加速度的Y轴
-                        myCurve3.Line.Width = 2;   
+                        LineItem curve = pictureBoxGraph.GraphPane.AddCurve(hDataCollector.LineName[i], hDataCollector.WholeXlist[i], hDataCollector.ListColor[i], hDataCollector.ListSymbolType[i]);
+                        curve.YAxisIndex = 1;//速度和加速度的Y轴
+                        curve.Line.Width = 2;   
                     }
                 }                
             }
@@ -349,21 +349,21 @@ namespace RobotUserControl
                 /****更新弹出的菜单的顶部Y左轴标题 速度专属*************************/
                 pictureBoxGraph.GraphPane.YAxisList[0].Title.Text = "Y轴";
                 pictureBoxGraph.GraphPane.YAxisList[1].IsVisible = false;
-                bool flag1 = false;
-                bool flag2 = false;
-                foreach (var i in hDataCollector.listActivatedKey)
+                bool speedSelected = false;
+                bool accelerationSelected = false;
+                foreach (var key in hDataCollector.listActivatedKey)
                 {
                     // Keys are expected to contain a '.', with the part after the first dot naming
                     // the quantity; a key without a dot makes split[1] throw.
-                    var split = i.Split('.');
-                    if (split[1] == "vfb") { flag1 = true; }
-                    if (split[1] == "afb") { flag2 = true; }
+                    var split = key.Split('.');
+                    if (split[1] == "vfb") { speedSelected = true; }
+                    if (split[1] == "afb") { accelerationSelected = true; }
                     // This breaks out as soon as both a "vfb" and an "afb" key have been seen,
                     // which switches to two axes. Otherwise the single-type titles below take over
                     // after the loop.
-                    if (flag1 == flag2) 
+                    if (speedSelected == accelerationSelected) 
                     {
-                        if (flag1)//速度和加速度都选了
+                        if (speedSelected)//速度和加速度都选了
                         {
                             pictureBoxGraph.GraphPane.YAxisList[0].Title.Text = "速度 mm/s";//左轴标题
                             pictureBoxGraph.GraphPane.YAxisList[1].IsVisible = true;//Zedgraph多y轴      
@@ -372,8 +372,8 @@ namespace RobotUserControl
 
                     }
                 }
-                if (flag1 && !flag2) { pictureBoxGraph.GraphPane.YAxisList[0].Title.Text = "速度 mm/s"; }
-                if (flag2 && !flag1) { pictureBoxGraph.GraphPane.YAxisList[0].Title.Text = "加速度 mm/s²"; }
+                if (speedSelected && !accelerationSelected) { pictureBoxGraph.GraphPane.YAxisList[0].Title.Text = "速度 mm/s"; }
+                if (accelerationSelected && !speedSelected) { pictureBoxGraph.GraphPane.YAxisList[0].Title.Text = "加速度 mm/s²"; }
                 ParameterValue.set_StringVector("listCollectKey", hDataCollector.listActivatedKey);
                 myParameterMedia.Update_Command((int)EnumFromParameter.COLLECT_CONFIG, ParameterName);
             }                         
@@ -435,15 +435,15 @@ namespace RobotUserControl
             menuStrip.Items.Insert(nIndex, sep);
             nIndex++;
 
-            foreach (string i in hDataCollector.listActivatedKey)
+            foreach (string key in hDataCollector.listActivatedKey)
             {
                 ToolStripMenuItem channelItem = new ToolStripMenuItem();
-                channelItem.Name = hDataCollector.mapData[i].strName;
-                channelItem.Tag = i;
-                channelItem.Text = hDataCollector.mapData[i].strName;
+                channelItem.Name = hDataCollector.mapData[key].strName;
+                channelItem.Tag = key;
+                channelItem.Text = hDataCollector.mapData[key].strName;
                 channelItem.CheckOnClick = true;
-                channelItem.Checked = hDataCollector.mapData[i].bItemSelect;
-                channelItem.ForeColor = hDataCollector.mapData[i].showColor;
+                channelItem.Checked = hDataCollector.mapData[key].bItemSelect;
+                channelItem.ForeColor = hDataCollector.mapData[key].showColor;
                 channelItem.Click += Item_Click;
                 menuStrip.Items.Insert(nIndex, channelItem);
                 nIndex++;

@@ -378,10 +378,10 @@ namespace RobotUserControl
         #region 曲线命令点击响应
         void Item_Click(object sender, EventArgs e)
         {
-            string key1 = (string)((ToolStripMenuItem)sender).Tag;
+            string key = (string)((ToolStripMenuItem)sender).Tag;
             // Toggles only whether the curve is shown. Recording is controlled by bItemActivity,
             // which is left as it is.
-            hDataCollector.mapData[key1].bItemSelect = !hDataCollector.mapData[key1].bItemSelect;
+            hDataCollector.mapData[key].bItemSelect = !hDataCollector.mapData[key].bItemSelect;
 
             DrawAllCurve();
         }
